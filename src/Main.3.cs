@@ -317,11 +317,11 @@ namespace DatabaseEditor
                 TeamEdit_mail.Text = "";
                 TeamEdit_jersey_abbreviation.Text = Const.defaultTeam_JerseyAbbreviation;
 
-                string str_TGA_JerseySmall_File = Path.str_PCM_MiniMaillot_photo + TeamEdit_jersey_abbreviation.Text + Const.JerseySuffix;
-                TeamEdit_PhotoMaillot.Image =  TGAReader.Get_Bitmap_From_File(str_TGA_JerseySmall_File);
+                string str_TGA_NewJerseySmall_File = Path.str_PCM_MiniMaillot_photo + TeamEdit_jersey_abbreviation.Text + Const.JerseySuffix;
+                TeamEdit_PhotoMaillot.Image =  TGAReader.Get_Bitmap_From_File(str_TGA_NewJerseySmall_File);
 
-                string str_TGA_Logo_File = Path.str_PCM_TeamLogo_photo + TeamEdit_jersey_abbreviation.Text;
-                TeamEdit_PhotoLogo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_Logo_File);
+                string str_TGA_NewLogo_File = Path.str_PCM_TeamLogo_photo + TeamEdit_jersey_abbreviation.Text;
+                TeamEdit_PhotoLogo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_NewLogo_File);
 
 
                 // Brand item 0 is the default entry. Calendar 1 defaults to item 0, while

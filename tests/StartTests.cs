@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace DatabaseEditor.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void WindowStartsWithItsLabelsAndOneMenuItemALanguage()
+        {
+            using (Editor editor = new Editor())
+            {
+                Assert.Equal("File", editor.Get<ToolStripDropDownButton>("MenuBar_File").Text);
+                Assert.Equal("Open CDB", editor.Get<ToolStripMenuItem>("MenuBar_file_OpenCDB").Text);
+                Assert.Equal("Riders", editor.Get<TabPage>("tabPage2").Text);
+                ToolStripItemCollection languages = editor.Get<ToolStripDropDownButton>("MenuBar_Language").DropDownItems;
+                Assert.Equal(new[] { "English", "Français" }, languages.Cast<ToolStripItem>().Select(i => i.Text));
+                Assert.All(languages.Cast<ToolStripItem>(), i => Assert.NotNull(i.Image));
+            }
+        }
+
+        [Fact]
+        public void LanguageMenuSwitchesEveryLabelAndKeepsTheChoice()
+        {
+            using (Editor editor = new Editor())
+            {
+                ToolStripDropDownButton menu = editor.Get<ToolStripDropDownButton>("MenuBar_Language");
+                editor.Call("MenuBar_Language_DropDownItemClicked", menu, new ToolStripItemClickedEventArgs(menu.DropDownItems[1]));
+                Assert.Equal("Fichier", editor.Get<ToolStripDropDownButton>("MenuBar_File").Text);
+                Assert.Equal("Enregistrer le CDB", editor.Get<SaveFileDialog>("DialBox_SaveCDB").Title);
+                Assert.Equal("Ouvrir un CDB", editor.Get<OpenFileDialog>("Dialbox_OpenCDB").Title);
+                Assert.Equal("Courses", editor.Get<TabPage>("tabPage4").Text);
+                XmlDocument lang = new XmlDocument();
+                lang.Load(Path.str_LANG_FILE);
+                Assert.Equal("french", lang.DocumentElement.GetAttribute("lang"));
+            }
+        }
+
+        [Fact]
+        public void WithoutAProfileItSaysSoAndExits()
+        {
+            string shown = null;
+            Thread thread = new Thread(() =>
+            {
+                using (Dialogs dialogs = new Dialogs())
+                using (Editor editor = new Editor(withProfile: false))
+                {
+                    shown = dialogs.Shown.Single();
+                    Assert.False(editor.Form.Visible);
+                }
+            });
+            thread.Start();
+            thread.Join();
+            Assert.Contains("You need a profile", shown);
+        }
+    }
+}
