@@ -504,7 +504,7 @@ namespace DatabaseEditor
 
             Dialbox_OpenCDB.Title = Language.GetLabelFromkey("MenuBar_file_OpenCDB");
             Dialbox_OpenXML.Title = Language.GetLabelFromkey("MenuBar_file_OpenXML");
-            Dialbox_OpenCDB.Title = Language.GetLabelFromkey("MenuBar_file_SaveCDB");
+            DialBox_SaveCDB.Title = Language.GetLabelFromkey("MenuBar_file_SaveCDB");
 
             //TOUR BAR
             this.tabPage2.Text = Language.GetLabelFromkey("MainTab_Cyclists");

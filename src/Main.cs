@@ -345,6 +345,7 @@ namespace DatabaseEditor
 		// =========================================
 		private void MenuBar_file_OpenCDB_Click(object sender, EventArgs e)
 		{
+			Path.CopyOfficialRelease();
 			Dialbox_OpenCDB.InitialDirectory = Path.str_PCM_CUSTOMDB_DIRECTORY;
 			Dialbox_OpenCDB.ShowDialog();
 		}
@@ -469,9 +470,6 @@ namespace DatabaseEditor
 			MenuBar_file_SaveCDB.Enabled = true;
 			MenuBar_file_SaveXML.Enabled = true;
 			MenuBar_file_OpenXML.Enabled = true;
-
-			// HIDE WORLD CHAMPIONSHIP TAB IN GUI
-				MainTab.Controls.RemoveAt(3);
 		}
 
 		private void DialBox_SaveCDB_FileOk(object sender, System.ComponentModel.CancelEventArgs e)

@@ -34,14 +34,15 @@ namespace DatabaseEditor
             return homeDir.FullName;
         }
         /// <summary>
-        /// With no backslash, LastIndexOf returns -1 and the whole string is kept. Without the
-        /// extension, the last four characters are dropped, which assumes a dot plus three letters.
+        /// The name starts after the last '\' or '/'; with neither, LastIndexOfAny returns -1 and
+        /// the whole string is kept. Without the extension, the last four characters are dropped,
+        /// which assumes a dot plus three letters.
         /// For "C:\x\Custom.cdb" (slash at 4, length 15) the result is Substring(5, 10) =
         /// "Custom.cdb" or Substring(5, 6) = "Custom".
         /// </summary>
         public static string ExtractFileNameFromPath(string path, bool withextension)
         {
-            int LastSlashPosition = path.LastIndexOf("\\");
+            int LastSlashPosition = path.LastIndexOfAny(new char[] { '\\', '/' });
             if (withextension)
             {
                 return path.Substring(LastSlashPosition + 1, path.Length - 1 - LastSlashPosition);
