@@ -49,15 +49,18 @@ namespace DatabaseEditor.Tests
 
         public Editor(bool withProfile = true)
         {
-            if (Directory.Exists(Profile)) Directory.Delete(Profile, true);
-            if (withProfile)
-            {
-                Directory.CreateDirectory(Directory.GetParent(Path.str_LANG_FILE).FullName);
-                File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.xml"), Path.str_LANG_FILE);
-            }
+            NewProfile();
+            if (!withProfile) Directory.Delete(Profile, true);
             Form = new Main();
             Form.Show();
             Application.DoEvents();
+        }
+
+        public static void NewProfile()
+        {
+            if (Directory.Exists(Profile)) Directory.Delete(Profile, true);
+            Directory.CreateDirectory(Directory.GetParent(Path.str_LANG_FILE).FullName);
+            File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.xml"), Path.str_LANG_FILE);
         }
 
         public T Get<T>(string field)
