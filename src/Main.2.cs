@@ -311,6 +311,7 @@ namespace DatabaseEditor
                 table.TableInitRow();
                 table.TableInitValues();
                 table.TableSetNewPrimaryKey("IDteam");
+                _id = table.GetCurrentKey();
             }
             else // is Edition
             {
@@ -324,9 +325,17 @@ namespace DatabaseEditor
             table.TableSetValue(TeamEdit_manG.Text, "gene_sz_manager_general");
             table.TableSetValue(TeamEdit_mail.Text, "gene_sz_suffixeMail");
             // The jersey abbreviation belongs to the sponsor row, not the team row. It is reached
-            // through the team's fkIDsponsor looked up by _id.
-            int sponsorID = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDsponsor", _id).ToString());
+            // through the team's fkIDsponsor looked up by _id; a new team gets a new sponsor row.
             CyanideTable tableSponsor = m_DatabaseClient.SelectTable("DYN_sponsor");
+            if (IsCreation)
+            {
+                tableSponsor.TableInitRow();
+                tableSponsor.TableInitValues();
+                tableSponsor.TableSetNewPrimaryKey("IDsponsor");
+                tableSponsor.TableAddRow();
+                table.TableSetValue(tableSponsor.GetCurrentKey().ToString(), "fkIDsponsor");
+            }
+            int sponsorID = IsCreation ? tableSponsor.GetCurrentKey() : int.Parse(m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDsponsor", _id).ToString());
             tableSponsor.TableSelectRowFromKey(sponsorID);
             tableSponsor.TableSetValue(TeamEdit_jersey_abbreviation.Text, "jersey_sz_abbreviation");
 
@@ -458,8 +467,8 @@ namespace DatabaseEditor
                 return;
             }
 
-            // retrieve stageNumber & race type
-            int stageNumber = int.Parse(m_DatabaseClient.GetValueFromKey("STA_race", "gene_i_number_stages", _id).ToString());
+            // retrieve stageNumber & race type; a new race is a one-stage race
+            int stageNumber = IsCreation ? 1 : int.Parse(m_DatabaseClient.GetValueFromKey("STA_race", "gene_i_number_stages", _id).ToString());
             // The UCI class is stored as the key whose CONSTANT matches the combo text.
             int classUCI = m_DatabaseClient.GetKeyFromValue("STA_UCI_class", "CONSTANT", RaceEditComboUCIClass.Text);
 
@@ -673,24 +682,24 @@ namespace DatabaseEditor
             if (TeamViewFilter.CurrentCell != null) index = TeamViewFilter.CurrentCell.RowIndex;
             else index = max / 2;
 
-            // The team grid is searched on its gene_sz_lastname column, using the same walk as for
+            // The team grid is searched on its gene_sz_name column, using the same walk as for
             // riders.
-            int delta = keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_lastname", index].Value.ToString().ToLower());
+            int delta = keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_name", index].Value.ToString().ToLower());
 
             if (delta > 0)
             {
                 // Forward walk, bounded by the last row.
-                for (; keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_lastname", index].Value.ToString().ToLower()) > 0 && index < max; index++)
+                for (; keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_name", index].Value.ToString().ToLower()) > 0 && index < max; index++)
                 { }
             }
             else if (delta < 0)
             {
                 // Backward walk, bounded by row 0.
-                for (; keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_lastname", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
+                for (; keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_name", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
                 { }
             }
 
-            TeamViewFilter.FirstDisplayedCell = TeamViewFilter["gene_sz_lastname", index];
+            TeamViewFilter.FirstDisplayedCell = TeamViewFilter["gene_sz_name", index];
 
             // information pour le client
             int id = int.Parse(TeamViewFilter["IDteam", index].Value.ToString());

@@ -405,8 +405,8 @@ namespace DatabaseEditor
             String IDcalendar2 = m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDcalendar2", IDTeam).ToString();
             String IDcalendar3 = m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDcalendar3", IDTeam).ToString();
 
-            // The stored calendar key is turned into a combo index. Key 0 shares index 7 with key
-            // 8, and the same index 7 is used for a new team.
+            // The stored calendar key is turned into a combo index. Key 0 gives index
+            // iNumCalendars, the "-" entry that a new team also shows.
             TeamView_Calendar1.Text = TeamView_Calendar1.Items[ConvertCalendarKeyToIndex(IDcalendar1)].ToString();
             TeamView_Calendar2.Text = TeamView_Calendar2.Items[ConvertCalendarKeyToIndex(IDcalendar2)].ToString();
             TeamView_Calendar3.Text = TeamView_Calendar3.Items[ConvertCalendarKeyToIndex(IDcalendar3)].ToString(); 
@@ -561,8 +561,8 @@ namespace DatabaseEditor
             return Const.TypeRiderTour;
         }
         /// <summary>
-        /// Keys from 1 to iNumCalendars map to index key-1, and key 0 maps to the index of key 7. A
-        /// key above iNumCalendars shows a message and gives index 0. A string that is not a number
+        /// Keys from 1 to iNumCalendars map to index key-1, and key 0 maps to index iNumCalendars,
+        /// the "-" entry. A key above iNumCalendars shows a message and gives index 0. A string that is not a number
         /// makes int.Parse throw.
         /// </summary>
         private int ConvertCalendarKeyToIndex(string str_CalendarKey)
@@ -576,7 +576,7 @@ namespace DatabaseEditor
             }
             else if (iCalendarKey == 0)
             {
-                return ConvertCalendarKeyToIndex( "7");
+                return Const.iNumCalendars;
             }
             else
             {

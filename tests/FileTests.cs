@@ -45,18 +45,18 @@ namespace DatabaseEditor.Tests
                 string cdb = Path.str_PCM_CUSTOMDB_DIRECTORY + "Custom.cdb";
                 File.WriteAllText(Exports + "Custom/export.xml", File.ReadAllText(cdb).Replace("Abbott", "Kept"));
 
-                using (Dialogs dialogs = new Dialogs(DialogResult.No, DialogResult.No)) editor.OpenCdb(cdb);
+                editor.Boxes.Answer(DialogResult.No, DialogResult.No);
+                editor.OpenCdb(cdb);
                 Assert.Equal("Kept", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
 
-                using (Dialogs dialogs = new Dialogs(DialogResult.No, DialogResult.Yes)) editor.OpenCdb(cdb);
+                editor.Boxes.Answer(DialogResult.No, DialogResult.Yes);
+                editor.OpenCdb(cdb);
                 Assert.Equal(Exports + "Custom_V1", editor.Form.m_Working_Directory);
                 Assert.Equal("Abbott", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
 
-                using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-                {
-                    editor.OpenCdb(cdb);
-                    Assert.Single(dialogs.Shown);
-                }
+                editor.Boxes.Answer(DialogResult.Yes);
+                editor.OpenCdb(cdb);
+                Assert.Single(editor.Boxes.Shown);
                 Assert.Equal(Exports + "Custom", editor.Form.m_Working_Directory);
                 Assert.Equal("Abbott", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
                 Assert.False(Directory.Exists(Exports + "Custom_V2"));
@@ -89,11 +89,9 @@ namespace DatabaseEditor.Tests
                 riders.TableSelectRowFromKey(2);
                 riders.TableSetValue("Changed", "gene_sz_lastname");
                 riders.TableSetValue("(4,5,6)", "gene_ilist_bonus_fitness");
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    editor.Call("MenuBar_file_SaveXML_Click");
-                    Assert.Equal(new[] { "The XML was saved." }, dialogs.Shown);
-                }
+                editor.Boxes.Answer();
+                editor.Call("MenuBar_file_SaveXML_Click");
+                Assert.Equal(new[] { "The XML was saved." }, editor.Boxes.Shown);
 
                 Assert.Equal(stages, Table(export, "STA_stage"));
                 Assert.Contains("<list size=\"3\"><cell>4</cell><cell>5</cell><cell>6</cell></list>", Table(export, "DYN_cyclist"));
@@ -117,11 +115,9 @@ namespace DatabaseEditor.Tests
                 riders.TableSetValue("Saved", "gene_sz_lastname");
                 string saved = Path.str_PCM_CUSTOMDB_DIRECTORY.Replace('\\', '/') + "Saved.cdb";
                 editor.Get<SaveFileDialog>("DialBox_SaveCDB").FileName = saved;
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    editor.Call("DialBox_SaveCDB_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
-                    Assert.Equal(new[] { "The database was saved to CDB." }, dialogs.Shown);
-                }
+                editor.Boxes.Answer();
+                editor.Call("DialBox_SaveCDB_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal(new[] { "The database was saved to CDB." }, editor.Boxes.Shown);
 
                 editor.OpenCdb(saved);
                 Assert.Equal(Exports + "Saved", editor.Form.m_Working_Directory);

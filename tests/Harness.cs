@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,17 +13,24 @@ namespace DatabaseEditor.Tests
 {
     /// <summary>
     /// Answers the modal boxes that the editor opens (message boxes and file dialogs), in order,
-    /// with the queued replies (OK when none is left), and keeps the text of each message box.
+    /// with the replies given (OK when none is left), and keeps the text of each message box.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Shown = new List<string>();
-        readonly Queue<DialogResult> replies;
+        readonly Queue<DialogResult> replies = new Queue<DialogResult>();
         readonly Timer timer = new Timer { Interval = 20 };
 
-        public Dialogs(params DialogResult[] replies)
+        /// <summary>Forgets the boxes shown so far and queues the replies for the next ones.</summary>
+        public void Answer(params DialogResult[] next)
         {
-            this.replies = new Queue<DialogResult>(replies);
+            Shown.Clear();
+            replies.Clear();
+            foreach (DialogResult reply in next) replies.Enqueue(reply);
+        }
+
+        public Dialogs()
+        {
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
@@ -46,6 +54,7 @@ namespace DatabaseEditor.Tests
     {
         public static readonly string Profile = Directory.GetParent(Path.str_LANG_FILE).Parent.FullName;
         public readonly Main Form;
+        public readonly Dialogs Boxes = new Dialogs();
 
         public Editor(bool withProfile = true)
         {
@@ -68,18 +77,28 @@ namespace DatabaseEditor.Tests
             return (T)typeof(Main).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
+        /// <summary>Types the text into the control and leaves it, which validates an up-down box.</summary>
+        public void Type(string control, string text)
+        {
+            Control box = Get<Control>(control);
+            box.Text = text;
+            MethodInfo validate = box.GetType().GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (validate != null) validate.Invoke(box, null);
+        }
+
         public object Call(string handler, params object[] args)
         {
             MethodInfo method = typeof(Main).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
             if (args.Length == 0 && method.GetParameters().Length == 2) args = new object[] { Form, EventArgs.Empty };
             try { return method.Invoke(Form, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
 
         /// <summary>File > Open CDB on the profile's Custom.cdb, as its dialog would return it.</summary>
         public void OpenCustomCdb()
         {
-            using (new Dialogs(DialogResult.Cancel)) Call("MenuBar_file_OpenCDB_Click");
+            Boxes.Answer(DialogResult.Cancel);
+            Call("MenuBar_file_OpenCDB_Click");
             OpenCdb(Path.str_PCM_CUSTOMDB_DIRECTORY.Replace('\\', '/') + "Custom.cdb");
         }
 
@@ -94,6 +113,7 @@ namespace DatabaseEditor.Tests
         public void Dispose()
         {
             Form.Dispose();
+            Boxes.Dispose();
             Application.DoEvents();
         }
     }

@@ -45,10 +45,9 @@ namespace DatabaseEditor.Tests
             string shown = null;
             Thread thread = new Thread(() =>
             {
-                using (Dialogs dialogs = new Dialogs())
                 using (Editor editor = new Editor(withProfile: false))
                 {
-                    shown = dialogs.Shown.Single();
+                    shown = editor.Boxes.Shown.Single();
                     Assert.False(editor.Form.Visible);
                 }
             });
