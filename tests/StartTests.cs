@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -40,20 +41,46 @@ namespace DatabaseEditor.Tests
         }
 
         [Fact]
-        public void WithoutAProfileItSaysSoAndExits()
+        public void CreditsAreShown()
         {
-            string shown = null;
+            using (Editor editor = new Editor())
+            {
+                editor.Call("MenuBar_Credits_Click");
+                Assert.Contains("Translation", editor.Boxes.Shown.Single());
+            }
+        }
+
+        /// <summary>Runs an editor that exits on a thread of its own, so that it ends no other one.</summary>
+        static void Exiting(bool withProfile, Action<Editor> act)
+        {
+            Exception failure = null;
             Thread thread = new Thread(() =>
             {
-                using (Editor editor = new Editor(withProfile: false))
+                try
                 {
-                    shown = editor.Boxes.Shown.Single();
-                    Assert.False(editor.Form.Visible);
+                    using (Editor editor = new Editor(withProfile))
+                    {
+                        act(editor);
+                        Assert.False(editor.Form.Visible);
+                    }
                 }
+                catch (Exception e) { failure = e; }
             });
             thread.Start();
             thread.Join();
-            Assert.Contains("You need a profile", shown);
+            if (failure != null) throw failure;
+        }
+
+        [Fact]
+        public void WithoutAProfileItSaysSoAndExits()
+        {
+            Exiting(false, editor => Assert.Contains("You need a profile", editor.Boxes.Shown.Single()));
+        }
+
+        [Fact]
+        public void QuitClosesTheWindow()
+        {
+            Exiting(true, editor => editor.Call("MenuBar_file_Quit_Click"));
         }
     }
 }
