@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 missing=""
 command -v mono >/dev/null || missing="mono-complete"
 command -v xvfb-run >/dev/null || missing="$missing xvfb"
+command -v xauth >/dev/null || missing="$missing xauth"
 if [ -n "$missing" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing

@@ -23,16 +23,15 @@ namespace DatabaseEditor
         public const string list = "list";
         public const string list_size = "size";
 
-        private static readonly string[] exportTables = {
-            "DYN_cyclist", "DYN_team", "DYN_sponsor", "DYN_track_cyclist", "DYN_national_team", "DYN_brand_contract",
-            "STA_race", "STA_country", "STA_region", "STA_UCI_class", "STA_cyclist_state", "STA_type_tour", "STA_brand", "GAM_config" };
-
         /// <summary>
         /// Tables loaded with their rows; the others are kept as they are on save.
         /// </summary>
         public static bool exportTable(string tablename)
         {
-            return System.Array.IndexOf(exportTables, tablename) >= 0;
+            return System.Array.IndexOf(new string[] {
+                "DYN_cyclist", "DYN_team", "DYN_sponsor", "DYN_track_cyclist", "DYN_national_team", "DYN_brand_contract",
+                "STA_race", "STA_country", "STA_region", "STA_UCI_class", "STA_cyclist_state", "STA_type_tour", "STA_brand", "GAM_config"
+            }, tablename) >= 0;
         }
 
         // lang.xml

@@ -46,16 +46,16 @@ namespace DatabaseEditor.Tests
                 File.WriteAllText(Exports + "Custom/export.xml", File.ReadAllText(cdb).Replace("Abbott", "Kept"));
 
                 editor.Boxes.Answer(DialogResult.No, DialogResult.No);
-                editor.OpenCdb(cdb);
+                editor.Choose("Dialbox_OpenCDB", cdb);
                 Assert.Equal("Kept", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
 
                 editor.Boxes.Answer(DialogResult.No, DialogResult.Yes);
-                editor.OpenCdb(cdb);
+                editor.Choose("Dialbox_OpenCDB", cdb);
                 Assert.Equal(Exports + "Custom_V1", editor.Form.m_Working_Directory);
                 Assert.Equal("Abbott", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
 
                 editor.Boxes.Answer(DialogResult.Yes);
-                editor.OpenCdb(cdb);
+                editor.Choose("Dialbox_OpenCDB", cdb);
                 Assert.Single(editor.Boxes.Shown);
                 Assert.Equal(Exports + "Custom", editor.Form.m_Working_Directory);
                 Assert.Equal("Abbott", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 27));
@@ -70,8 +70,7 @@ namespace DatabaseEditor.Tests
             {
                 Directory.CreateDirectory(Exports + "Mine");
                 File.Copy(Path.str_PCM_OFFICIALDB_DIRECTORY + "OfficialRelease.cdb", Exports + "Mine/export.xml");
-                editor.Get<OpenFileDialog>("Dialbox_OpenXML").FileName = Exports + "Mine/export.xml";
-                editor.Call("Dialbox_OpenXML_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+                editor.Choose("Dialbox_OpenXML", Exports + "Mine/export.xml");
                 Assert.Equal(Exports + "Mine", editor.Form.m_Working_Directory);
                 Assert.Equal(11, editor.Get<DataGridView>("RaceViewFilter").RowCount);
             }
@@ -113,13 +112,12 @@ namespace DatabaseEditor.Tests
                 CyanideTable riders = editor.Db.SelectTable("DYN_cyclist");
                 riders.TableSelectRowFromKey(3);
                 riders.TableSetValue("Saved", "gene_sz_lastname");
-                string saved = Path.str_PCM_CUSTOMDB_DIRECTORY.Replace('\\', '/') + "Saved.cdb";
-                editor.Get<SaveFileDialog>("DialBox_SaveCDB").FileName = saved;
+                string saved = Path.str_PCM_CUSTOMDB_DIRECTORY + "Saved.cdb";
                 editor.Boxes.Answer();
-                editor.Call("DialBox_SaveCDB_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+                editor.Choose("DialBox_SaveCDB", saved);
                 Assert.Equal(new[] { "The database was saved to CDB." }, editor.Boxes.Shown);
 
-                editor.OpenCdb(saved);
+                editor.Choose("Dialbox_OpenCDB", saved);
                 Assert.Equal(Exports + "Saved", editor.Form.m_Working_Directory);
                 Assert.Equal("Saved", editor.Db.GetValueFromKey("DYN_cyclist", "gene_sz_lastname", 3));
                 Assert.Matches("^[0-9a-f]{32}$", (string)editor.Db.GetValueFromKey("STA_UCI_class", Const.markField, Const.markRow));

@@ -15,7 +15,7 @@ namespace DatabaseEditor.Tests
     /// Answers the modal boxes that the editor opens (message boxes and file dialogs), in order,
     /// with the replies given (OK when none is left), and keeps the text of each message box.
     /// </summary>
-    sealed class Dialogs : IDisposable
+    public sealed class Dialogs : IDisposable
     {
         public readonly List<string> Shown = new List<string>();
         readonly Queue<DialogResult> replies = new Queue<DialogResult>();
@@ -50,7 +50,7 @@ namespace DatabaseEditor.Tests
     /// The main window on a fresh user profile, with the shipped language file, driven through its
     /// own handlers and controls.
     /// </summary>
-    class Editor : IDisposable
+    public class Editor : IDisposable
     {
         public static readonly string Profile = Directory.GetParent(Path.str_LANG_FILE).Parent.FullName;
         public readonly Main Form;
@@ -94,18 +94,30 @@ namespace DatabaseEditor.Tests
             catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
 
-        /// <summary>File > Open CDB on the profile's Custom.cdb, as its dialog would return it.</summary>
+        /// <summary>The file dialog returns the file, as Mono's dialogs do, with '/'.</summary>
+        public void Choose(string dialog, string file)
+        {
+            FileDialog box = Get<FileDialog>(dialog);
+            box.FileName = file.Replace('\\', '/');
+            Call(dialog + "_FileOk", Form, new System.ComponentModel.CancelEventArgs());
+        }
+
+        /// <summary>Clicks the row of a picker grid whose column holds the value.</summary>
+        public void Pick(string picker, string column, object value)
+        {
+            DataGridView grid = Get<DataGridView>(picker);
+            Assert.True(grid.Visible);
+            grid.CurrentCell = grid[column, Enumerable.Range(0, grid.RowCount).First(i => grid[column, i].Value.Equals(value))];
+            Call(picker + "_MouseUp", grid, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Assert.False(grid.Visible);
+        }
+
+        /// <summary>File > Open CDB on the profile's Custom.cdb.</summary>
         public void OpenCustomCdb()
         {
             Boxes.Answer(DialogResult.Cancel);
             Call("MenuBar_file_OpenCDB_Click");
-            OpenCdb(Path.str_PCM_CUSTOMDB_DIRECTORY.Replace('\\', '/') + "Custom.cdb");
-        }
-
-        public void OpenCdb(string file)
-        {
-            Get<OpenFileDialog>("Dialbox_OpenCDB").FileName = file;
-            Call("Dialbox_OpenCDB_FileOk", Form, new System.ComponentModel.CancelEventArgs());
+            Choose("Dialbox_OpenCDB", Path.str_PCM_CUSTOMDB_DIRECTORY + "Custom.cdb");
         }
 
         public CyanideDatabase Db { get { return Form.m_DatabaseClient; } }
@@ -115,6 +127,32 @@ namespace DatabaseEditor.Tests
             Form.Dispose();
             Boxes.Dispose();
             Application.DoEvents();
+        }
+    }
+
+    /// <summary>A tab of the editor, on Custom.cdb opened, and its list.</summary>
+    public abstract class TabTests : IDisposable
+    {
+        protected readonly Editor editor = new Editor();
+        protected readonly DataGridView list;
+        readonly string key, name;
+
+        protected TabTests(string tab, string grid, string key, string name)
+        {
+            editor.OpenCustomCdb();
+            editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>(tab);
+            list = editor.Get<DataGridView>(grid);
+            this.key = key;
+            this.name = name;
+        }
+
+        public void Dispose() { editor.Dispose(); }
+
+        protected string Text(string control) { return editor.Get<Control>(control).Text; }
+
+        protected void Select(int id)
+        {
+            list.CurrentCell = list[name, Enumerable.Range(0, list.RowCount).First(i => list[key, i].Value.Equals(id))];
         }
     }
 }

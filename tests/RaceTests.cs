@@ -5,28 +5,11 @@ using Xunit;
 
 namespace DatabaseEditor.Tests
 {
-    public class RaceTests : IDisposable
+    public class RaceTests : TabTests
     {
-        readonly Editor editor = new Editor();
-        readonly DataGridView list;
+        public RaceTests() : base("tabPage4", "RaceViewFilter", "IDrace", "gene_sz_race_name") { }
 
-        public RaceTests()
-        {
-            editor.OpenCustomCdb();
-            editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>("tabPage4");
-            list = editor.Get<DataGridView>("RaceViewFilter");
-        }
-
-        public void Dispose() { editor.Dispose(); }
-
-        string Text(string control) { return editor.Get<Control>(control).Text; }
         object Race(int key, string column) { return editor.Db.GetValueFromKey("STA_race", column, key); }
-
-        void Select(int key)
-        {
-            int row = Enumerable.Range(0, list.RowCount).First(i => list["IDrace", i].Value.Equals(key));
-            list.CurrentCell = list["gene_sz_race_name", row];
-        }
 
         [Fact]
         public void ListSearchAndSelectionFillTheForm()
@@ -57,8 +40,7 @@ namespace DatabaseEditor.Tests
             editor.Get<ComboBox>("RaceEditComboUCIClass").SelectedIndex = 1;
             editor.Boxes.Answer(DialogResult.Cancel);
             editor.Call("RaceEditClassifXML_Click");
-            editor.Get<OpenFileDialog>("DialBoxChangeClassifXML").FileName = Path.str_PCM_Classifications.Replace('\\', '/') + "classif_stagerace.xml";
-            editor.Call("DialBoxChangeClassifXML_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+            editor.Choose("DialBoxChangeClassifXML", Path.str_PCM_Classifications + "classif_stagerace.xml");
             editor.Call("CreateRaceValidate_Click");
 
             Assert.Equal("14", Text("RaceEditID"));
@@ -87,10 +69,7 @@ namespace DatabaseEditor.Tests
 
             editor.Type("RaceEditOrganisateurs", "tour@bay.com");
             editor.Call("RaceEditCountry_Click");
-            DataGridView nations = editor.Get<DataGridView>("ChooseNation");
-            int row = Enumerable.Range(0, nations.RowCount).First(i => nations["CONSTANT", i].Value.Equals("GBR"));
-            nations.CurrentCell = nations["CONSTANT", row];
-            editor.Call("ChooseNation_MouseUp", nations, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            editor.Pick("ChooseNation", "CONSTANT", "GBR");
             editor.Get<ComboBox>("RaceEditComboTypeTour").SelectedIndex = 0;
             editor.Call("CreateRaceValidate_Click");
             Assert.Equal("Tour of the Bay", Race(7, "gene_sz_race_name"));

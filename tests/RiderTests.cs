@@ -5,29 +5,12 @@ using Xunit;
 
 namespace DatabaseEditor.Tests
 {
-    public class RiderTests : IDisposable
+    public class RiderTests : TabTests
     {
-        readonly Editor editor = new Editor();
-        readonly DataGridView list;
+        public RiderTests() : base("tabPage2", "CyclistViewFilter", "IDcyclist", "gene_sz_lastname") { }
 
-        public RiderTests()
-        {
-            editor.OpenCustomCdb();
-            editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>("tabPage2");
-            list = editor.Get<DataGridView>("CyclistViewFilter");
-        }
-
-        public void Dispose() { editor.Dispose(); }
-
-        string Text(string control) { return editor.Get<Control>(control).Text; }
         void Set(string control, string text) { editor.Type(control, text); }
         object Rider(int key, string column) { return editor.Db.GetValueFromKey("DYN_cyclist", column, key); }
-
-        void Select(int key)
-        {
-            int row = Enumerable.Range(0, list.RowCount).First(i => list["IDcyclist", i].Value.Equals(key));
-            list.CurrentCell = list["gene_sz_lastname", row];
-        }
 
         [Fact]
         public void ListIsSortedByLastNameAndSearchOpensTheRider()
@@ -132,24 +115,15 @@ namespace DatabaseEditor.Tests
         {
             Select(6);
             editor.Call("RiderEdit_Team_Click");
-            DataGridView teams = editor.Get<DataGridView>("ChooseRoadTeam");
-            Assert.True(teams.Visible);
-            int row = Enumerable.Range(0, teams.RowCount).First(i => teams["gene_sz_name", i].Value.Equals("Nova Velo"));
-            teams.CurrentCell = teams["gene_sz_name", row];
-            editor.Call("ChooseRoadTeam_MouseUp", teams, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-            Assert.False(teams.Visible);
+            editor.Pick("ChooseRoadTeam", "gene_sz_name", "Nova Velo");
 
             editor.Call("RiderEdit_Country_Click");
-            DataGridView regions = editor.Get<DataGridView>("ChooseRegion");
-            row = Enumerable.Range(0, regions.RowCount).First(i => regions["CONSTANT", i].Value.Equals("Yorkshire"));
-            regions.CurrentCell = regions["CONSTANT", row];
-            editor.Call("ChooseRegion_MouseUp", regions, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            editor.Pick("ChooseRegion", "CONSTANT", "Yorkshire");
             Assert.Equal("Yorkshire", Text("RiderEdit_Country"));
 
             editor.Boxes.Answer(DialogResult.Cancel);
             editor.Call("RiderEdit_Photo_Click");
-            editor.Get<OpenFileDialog>("ChangeTgaPhoto").FileName = Path.str_PCM_TGA_cyclist_photo.Replace('\\', '/') + "rider_03.tga";
-            editor.Call("ChangeTgaPhoto_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+            editor.Choose("ChangeTgaPhoto", Path.str_PCM_TGA_cyclist_photo + "rider_03.tga");
             Assert.Equal("rider_03", Text("RiderEdit_TGAphoto"));
             Assert.NotNull(editor.Get<PictureBox>("RiderEdit_Photo").Image);
 

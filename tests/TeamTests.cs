@@ -5,31 +5,14 @@ using Xunit;
 
 namespace DatabaseEditor.Tests
 {
-    public class TeamTests : IDisposable
+    public class TeamTests : TabTests
     {
-        readonly Editor editor = new Editor();
-        readonly DataGridView list;
+        public TeamTests() : base("tabPage3", "TeamViewFilter", "IDteam", "gene_sz_name") { }
 
-        public TeamTests()
-        {
-            editor.OpenCustomCdb();
-            editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>("tabPage3");
-            list = editor.Get<DataGridView>("TeamViewFilter");
-        }
-
-        public void Dispose() { editor.Dispose(); }
-
-        string Text(string control) { return editor.Get<Control>(control).Text; }
         object Team(int key, string column) { return editor.Db.GetValueFromKey("DYN_team", column, key); }
         string[] Contracts(int team)
         {
             return editor.Db.SelectTable("DYN_brand_contract").GetArray_FilterByColumn("fkIDteam", team, "fkIDbrand").OrderBy(b => b).ToArray();
-        }
-
-        void Select(int key)
-        {
-            int row = Enumerable.Range(0, list.RowCount).First(i => list["IDteam", i].Value.Equals(key));
-            list.CurrentCell = list["gene_sz_name", row];
         }
 
         void Fill(string name, string abbreviation, string manager, string mail)
@@ -81,8 +64,7 @@ namespace DatabaseEditor.Tests
             editor.Get<ComboBox>("TeamView_Calendar2").SelectedIndex = 3;
             editor.Boxes.Answer(DialogResult.Cancel);
             editor.Call("TeamEdit_PhotoMaillot_Click");
-            editor.Get<OpenFileDialog>("ChangeJersey").FileName = Path.str_PCM_MiniMaillot_photo.Replace('\\', '/') + "BOR_small.tga";
-            editor.Call("ChangeJersey_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+            editor.Choose("ChangeJersey", Path.str_PCM_MiniMaillot_photo + "BOR_small.tga");
             Assert.Equal("BOR", Text("TeamEdit_jersey_abbreviation"));
             editor.Call("CreateTeamValidate_Click");
 
@@ -134,10 +116,7 @@ namespace DatabaseEditor.Tests
         {
             Select(2);
             editor.Call("TeamEdit_Country_Click");
-            DataGridView nations = editor.Get<DataGridView>("ChooseNation");
-            int row = Enumerable.Range(0, nations.RowCount).First(i => nations["CONSTANT", i].Value.Equals("COL"));
-            nations.CurrentCell = nations["CONSTANT", row];
-            editor.Call("ChooseNation_MouseUp", nations, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            editor.Pick("ChooseNation", "CONSTANT", "COL");
             editor.Type("TeamEdit_abbr", "CO");
             Assert.Null(editor.Get<PictureBox>("TeamEdit_PhotoLogo").Image);
             editor.Type("TeamEdit_abbr", "COB");

@@ -5,28 +5,11 @@ using Xunit;
 
 namespace DatabaseEditor.Tests
 {
-    public class TrackRiderTests : IDisposable
+    public class TrackRiderTests : TabTests
     {
-        readonly Editor editor = new Editor();
-        readonly DataGridView list;
+        public TrackRiderTests() : base("tabPage8", "TrackViewFilter", "IDtrack_cyclist", "gene_sz_lastname") { }
 
-        public TrackRiderTests()
-        {
-            editor.OpenCustomCdb();
-            editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>("tabPage8");
-            list = editor.Get<DataGridView>("TrackViewFilter");
-        }
-
-        public void Dispose() { editor.Dispose(); }
-
-        string Text(string control) { return editor.Get<Control>(control).Text; }
         object Rider(int key, string column) { return editor.Db.GetValueFromKey("DYN_track_cyclist", column, key); }
-
-        void Select(int key)
-        {
-            int row = Enumerable.Range(0, list.RowCount).First(i => list["IDtrack_cyclist", i].Value.Equals(key));
-            list.CurrentCell = list["gene_sz_lastname", row];
-        }
 
         [Fact]
         public void ListSearchAndSelectionFillTheForm()
@@ -64,17 +47,12 @@ namespace DatabaseEditor.Tests
         {
             Select(2);
             editor.Call("TrackEdit_Country_Click");
-            DataGridView nations = editor.Get<DataGridView>("ChooseNation");
-            Assert.True(nations.Visible);
-            int row = Enumerable.Range(0, nations.RowCount).First(i => nations["CONSTANT", i].Value.Equals("DEN"));
-            nations.CurrentCell = nations["CONSTANT", row];
-            editor.Call("ChooseNation_MouseUp", nations, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            editor.Pick("ChooseNation", "CONSTANT", "DEN");
             Assert.Equal("DEN", Text("TrackEdit_Country"));
 
             editor.Boxes.Answer(DialogResult.Cancel);
             editor.Call("TrackEdit_photo_Click");
-            editor.Get<OpenFileDialog>("ChangeTgaPhoto").FileName = Path.str_PCM_TGA_cyclist_photo.Replace('\\', '/') + "track_05.tga";
-            editor.Call("ChangeTgaPhoto_FileOk", editor.Form, new System.ComponentModel.CancelEventArgs());
+            editor.Choose("ChangeTgaPhoto", Path.str_PCM_TGA_cyclist_photo + "track_05.tga");
             Assert.NotNull(editor.Get<PictureBox>("TrackEdit_photo").Image);
 
             editor.Type("TrackEdit_Acc", "5");
