@@ -135,7 +135,6 @@ namespace DatabaseEditor
                 table.TableSelectRowFromKey(_id);
             }
 
-            table.TableSetValue(RiderEdit_Surname.Text, "gene_sz_lastname");
             table.TableSetValue(RiderEdit_Name.Text, "gene_sz_firstname");
             // The short display name is the first letter of the first name, a dot, then the last
             // name. For example, "Jean" and "Dupont" give "J.Dupont". Substring(0, 1) needs a
@@ -245,6 +244,9 @@ namespace DatabaseEditor
 
             table.TableSetValue(num.ToString(), "gene_i_champion_bit");
 
+            // Written last: the list is sorted on this column, and a row that moves in it makes the
+            // list's selection handler reload the form.
+            table.TableSetValue(RiderEdit_Surname.Text, "gene_sz_lastname");
             // Only a creation needs an explicit add. An edit has already written into the existing
             // row.
             if (IsCreation) table.TableAddRow();
@@ -318,7 +320,6 @@ namespace DatabaseEditor
                 table.TableSelectRowFromKey(_id);
             }
 
-            table.TableSetValue(TeamEdit_name.Text, "gene_sz_name");
             table.TableSetValue(TeamEdit_abbr.Text, "gene_sz_abbreviation");
             table.TableSetValue(TeamEdit_shortname.Text, "gene_sz_shortname");
             table.TableSetValue(TeamEdit_CountryId.Text, "fkIDcountry");
@@ -377,6 +378,9 @@ namespace DatabaseEditor
             table.TableSetValue(idCalendar2, "fkIDcalendar2");
             table.TableSetValue(idCalendar3, "fkIDcalendar3");
 
+            // Written last: the list is sorted on this column, and a row that moves in it makes the
+            // list's selection handler reload the form.
+            table.TableSetValue(TeamEdit_name.Text, "gene_sz_name");
             // A new team row is added only after all of its values are set.
             if (IsCreation) table.TableAddRow();
         }
@@ -419,7 +423,6 @@ namespace DatabaseEditor
                 table.TableSelectRowFromKey(_id);
             }
 
-            table.TableSetValue(TrackEdit_Surname.Text, "gene_sz_lastname");
             table.TableSetValue(TrackEdit_Name.Text, "gene_sz_firstname");
             // Built the same way as for riders. For example, "Anna" and "Meier" give "A.Meier".
             table.TableSetValue(TrackEdit_Name.Text.Substring(0, 1) + "." + TrackEdit_Surname.Text, "gene_sz_firstlastname");
@@ -438,6 +441,9 @@ namespace DatabaseEditor
 
             table.TableSetValue(TrackEdit_TGAphoto.Text, "gene_sz_TGA_photo");
 
+            // Written last: the list is sorted on this column, and a row that moves in it makes the
+            // list's selection handler reload the form.
+            table.TableSetValue(TrackEdit_Surname.Text, "gene_sz_lastname");
             if (IsCreation) table.TableAddRow();
         }
 
@@ -487,7 +493,6 @@ namespace DatabaseEditor
                 table.TableSelectRowFromKey(_id);
             }
 
-            table.TableSetValue(RaceEditName.Text, "gene_sz_race_name");
             // The race name is also used as the variant XML name.
             table.TableSetValue(RaceEditName.Text, "gene_sz_variant_xml");
             table.TableSetValue(RaceEditCountryID.Text, "fkIDcountry");
@@ -507,6 +512,9 @@ namespace DatabaseEditor
             table.TableSetValue(Const.defaultRace_isactive, "game_b_isactive");
             table.TableSetValue(Const.defaultRace_list_teams, "gene_ilist_fkIDteam");
 
+            // Written last: the list is sorted on this column, and a row that moves in it makes the
+            // list's selection handler reload the form.
+            table.TableSetValue(RaceEditName.Text, "gene_sz_race_name");
             if (IsCreation)
             {
                 table.TableAddRow();

@@ -59,7 +59,7 @@ namespace DatabaseEditor.Tests
             editor.Boxes.Answer();
             editor.Type("RaceEditName", "");
             editor.Call("CreateRaceValidate_Click");
-            editor.Type("RaceEditName", "Tour of the Bay");
+            editor.Type("RaceEditName", "Autumn Tour");
             editor.Type("RaceEditOrganisateurs", "tour.bay.com");
             editor.Call("CreateRaceValidate_Click");
             Assert.Equal(new[] {
@@ -72,7 +72,8 @@ namespace DatabaseEditor.Tests
             editor.Pick("ChooseNation", "CONSTANT", "GBR");
             editor.Get<ComboBox>("RaceEditComboTypeTour").SelectedIndex = 0;
             editor.Call("CreateRaceValidate_Click");
-            Assert.Equal("Tour of the Bay", Race(7, "gene_sz_race_name"));
+            Assert.Equal("Autumn Tour", Race(7, "gene_sz_race_name"));
+            Assert.Equal("classif_stagerace.xml", Race(7, "gene_sz_classification_xml"));
             Assert.Equal((short)7, Race(7, "fkIDcountry"));
             Assert.Equal((short)9, Race(7, "fkIDtype_tour"));
             Assert.Equal((short)5, Race(7, "gene_i_number_stages"));

@@ -74,13 +74,15 @@ namespace DatabaseEditor.Tests
         public void ValidateEditsTheSelectedRider()
         {
             Select(2);
-            Set("RiderEdit_Surname", "Bakker");
+            Set("RiderEdit_Surname", "Zimmer");
             editor.Get<CheckBox>("RiderEdit_LabelTaille").Checked = false;
             editor.Get<CheckBox>("RiderEdit_LabelLimitMON").Checked = true;
             Set("RiderEdit_LimitMON", "80");
             editor.Call("CreateRiderValidate_Click");
             Assert.Equal(30, editor.Db.SelectTable("DYN_cyclist").GetNumRows());
-            Assert.Equal("W.Bakker", Rider(2, "gene_sz_firstlastname"));
+            Assert.Equal("W.Zimmer", Rider(2, "gene_sz_firstlastname"));
+            Assert.Equal("Zimmer", list["gene_sz_lastname", list.RowCount - 1].Value);
+            Assert.Equal((short)57, Rider(2, "charac_i_plain"));
             Assert.Equal((short)0, Rider(2, "gene_i_size"));
             Assert.Equal((short)80, Rider(2, "limit_i_mountain"));
             Assert.Equal((short)0, Rider(2, "limit_i_plain"));

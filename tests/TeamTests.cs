@@ -117,6 +117,7 @@ namespace DatabaseEditor.Tests
             Select(2);
             editor.Call("TeamEdit_Country_Click");
             editor.Pick("ChooseNation", "CONSTANT", "COL");
+            editor.Type("TeamEdit_name", "Zulu Racing");
             editor.Type("TeamEdit_abbr", "CO");
             Assert.Null(editor.Get<PictureBox>("TeamEdit_PhotoLogo").Image);
             editor.Type("TeamEdit_abbr", "COB");
@@ -127,7 +128,9 @@ namespace DatabaseEditor.Tests
             editor.Call("CreateTeamValidate_Click");
 
             Assert.Equal((short)10, Team(2, "fkIDcountry"));
+            Assert.Equal("Zulu Racing", Team(2, "gene_sz_name"));
             Assert.Equal("COB", Team(2, "gene_sz_abbreviation"));
+            Assert.Equal("borealis.com", Team(2, "gene_sz_suffixeMail"));
             Assert.Equal((short)3, Team(2, "fkIDdivision"));
             Assert.Equal(new[] { "2", "5" }, Contracts(2));
             Assert.Equal(18, editor.Db.SelectTable("DYN_brand_contract").GetNumRows());

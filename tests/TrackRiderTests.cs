@@ -56,10 +56,12 @@ namespace DatabaseEditor.Tests
             Assert.NotNull(editor.Get<PictureBox>("TrackEdit_photo").Image);
 
             editor.Type("TrackEdit_Acc", "5");
+            editor.Type("TrackEdit_Surname", "Zane");
             editor.Call("CreateTrackRiderValidate_Click");
             Assert.Equal((short)9, Rider(2, "fkIDcountry"));
             Assert.Equal("track_05", Rider(2, "gene_sz_tga_photo"));
             Assert.Equal((short)5, Rider(2, "charac_i_acceleration"));
+            Assert.Equal("J.Zane", Rider(2, "gene_sz_firstlastname"));
         }
 
         [Fact]
