@@ -562,8 +562,8 @@ namespace DatabaseEditor
         }
         /// <summary>
         /// Keys from 1 to iNumCalendars map to index key-1, and key 0 maps to index iNumCalendars,
-        /// the "-" entry. A key above iNumCalendars shows a message and gives index 0. A string that is not a number
-        /// makes int.Parse throw.
+        /// the "-" entry. A key above iNumCalendars shows a message and gives index 0. A string
+        /// that is not a number makes int.Parse throw.
         /// </summary>
         private int ConvertCalendarKeyToIndex(string str_CalendarKey)
         {
