@@ -644,8 +644,9 @@ namespace DatabaseEditor
             }
             else if (delta < 0)
             {
-                // Moves up while the keyword is still smaller, stopping at row 0.
-                for (; keyWord.ToLower().CompareTo(CyclistViewFilter["gene_sz_lastname", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
+                // Moves up while the row above is not less than the keyword, stopping at row 0. It
+                // ends, as the forward walk does, on the first name that is not less than the keyword.
+                for (; index > 0 && keyWord.ToLower().CompareTo(CyclistViewFilter["gene_sz_lastname", index - 1].Value.ToString().ToLower()) <= 0; index--)
                 { }
             }
 
@@ -665,7 +666,7 @@ namespace DatabaseEditor
             // tab is active do not open the popup.
             if (MainTab.SelectedTab == tabPage2)
             {
-                if (CyclistViewFilter.CurrentCell != null)
+                if (CyclistViewFilter.CurrentCell != null && CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value != null)
                 {
                     int index = int.Parse(CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value.ToString());
                     CallPopupCyclistEdition(index);
@@ -703,7 +704,7 @@ namespace DatabaseEditor
             else if (delta < 0)
             {
                 // Backward walk, bounded by row 0.
-                for (; keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_name", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
+                for (; index > 0 && keyWord.ToLower().CompareTo(TeamViewFilter["gene_sz_name", index - 1].Value.ToString().ToLower()) <= 0; index--)
                 { }
             }
 
@@ -720,7 +721,7 @@ namespace DatabaseEditor
             // Reacts only while the team tab is shown.
             if (MainTab.SelectedTab == tabPage3)
             {
-                if (TeamViewFilter.CurrentCell != null)
+                if (TeamViewFilter.CurrentCell != null && TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value != null)
                 {
                     int index = int.Parse(TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value.ToString());
                     CallPopupTeamEdition(index);
@@ -755,7 +756,7 @@ namespace DatabaseEditor
             }
             else if (delta < 0)
             {
-                for (; keyWord.ToLower().CompareTo(TrackViewFilter["gene_sz_lastname", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
+                for (; index > 0 && keyWord.ToLower().CompareTo(TrackViewFilter["gene_sz_lastname", index - 1].Value.ToString().ToLower()) <= 0; index--)
                 { }
             }
 
@@ -772,7 +773,7 @@ namespace DatabaseEditor
             // Reacts only while the track rider tab is shown.
             if (MainTab.SelectedTab == tabPage8)
             {
-                if (TrackViewFilter.CurrentCell != null)
+                if (TrackViewFilter.CurrentCell != null && TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value != null)
                 {
                     int index = int.Parse(TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value.ToString());
                     CallPopupTrackCyclistEdition(index);
@@ -808,7 +809,7 @@ namespace DatabaseEditor
             }
             else if (delta < 0)
             {
-                for (; keyWord.ToLower().CompareTo(RaceViewFilter["gene_sz_race_name", index].Value.ToString().ToLower()) < 0 && index > 0; index--)
+                for (; index > 0 && keyWord.ToLower().CompareTo(RaceViewFilter["gene_sz_race_name", index - 1].Value.ToString().ToLower()) <= 0; index--)
                 { }
             }
 
@@ -825,7 +826,7 @@ namespace DatabaseEditor
             // Reacts only while the race tab is shown.
             if (MainTab.SelectedTab == tabPage4)
             {
-                if (RaceViewFilter.CurrentCell != null)
+                if (RaceViewFilter.CurrentCell != null && RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value != null)
                 {
                     int index = int.Parse(RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value.ToString());
                     CallPopupRaceEdition(index);

@@ -55,19 +55,19 @@ namespace DatabaseEditor
                 RiderEdit_BirthDay.Value = defDate;
                 RiderEdit_Potentiel.Value = (decimal)Const.defaultRider_potentiel;
 
-                RiderEdit_PLA.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_MON.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_DES.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_VAL.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_CLM.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_PAV.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_RES.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_REC.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_END.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_SPR.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_ACC.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_BAR.Text = Const.defaultRider_carac.ToString();
-                RiderEdit_PRL.Text = Const.defaultRider_carac.ToString();
+                RiderEdit_PLA.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_MON.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_DES.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_VAL.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_CLM.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_PAV.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_RES.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_REC.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_END.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_SPR.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_ACC.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_BAR.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_PRL.Value = (decimal)Const.defaultRider_carac;
 
                 RiderEdit_taille.Value = (decimal)Const.defaultRider_size;
                 RiderEdit_AgeDecline.Value = (decimal)Const.defaultRider_Declineage;
@@ -127,19 +127,19 @@ namespace DatabaseEditor
                 RiderEdit_BirthDay.Value = birthday;
                 RiderEdit_Potentiel.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "value_i_potentiel", IDRider);
 
-                RiderEdit_PLA.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_plain", IDRider).ToString();
-                RiderEdit_MON.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_mountain", IDRider).ToString();
-                RiderEdit_DES.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_downhilling", IDRider).ToString();
-                RiderEdit_VAL.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_hill", IDRider).ToString();
-                RiderEdit_CLM.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_timetrial", IDRider).ToString();
-                RiderEdit_PAV.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_cobble", IDRider).ToString();
-                RiderEdit_RES.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_resistance", IDRider).ToString();
-                RiderEdit_REC.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_recuperation", IDRider).ToString();
-                RiderEdit_END.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_endurance", IDRider).ToString();
-                RiderEdit_SPR.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_sprint", IDRider).ToString();
-                RiderEdit_ACC.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_acceleration", IDRider).ToString();
-                RiderEdit_BAR.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_baroudeur", IDRider).ToString();
-                RiderEdit_PRL.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_prologue", IDRider).ToString();
+                RiderEdit_PLA.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_plain", IDRider);
+                RiderEdit_MON.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_mountain", IDRider);
+                RiderEdit_DES.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_downhilling", IDRider);
+                RiderEdit_VAL.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_hill", IDRider);
+                RiderEdit_CLM.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_timetrial", IDRider);
+                RiderEdit_PAV.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_cobble", IDRider);
+                RiderEdit_RES.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_resistance", IDRider);
+                RiderEdit_REC.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_recuperation", IDRider);
+                RiderEdit_END.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_endurance", IDRider);
+                RiderEdit_SPR.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_sprint", IDRider);
+                RiderEdit_ACC.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_acceleration", IDRider);
+                RiderEdit_BAR.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_baroudeur", IDRider);
+                RiderEdit_PRL.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_prologue", IDRider);
 
 
 

@@ -777,7 +777,7 @@ namespace DatabaseEditor
             this.RaceViewFilter.Location = new System.Drawing.Point(8, 36);
             this.RaceViewFilter.Name = "RaceViewFilter";
             this.RaceViewFilter.RowHeadersVisible = false;
-            this.RaceViewFilter.RowTemplate.Height = 15;
+            this.RaceViewFilter.RowTemplate.Height = 19;
             this.RaceViewFilter.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.RaceViewFilter.Size = new System.Drawing.Size(232, 600);
             this.RaceViewFilter.TabIndex = 1;
@@ -911,7 +911,7 @@ namespace DatabaseEditor
             this.TeamViewFilter.Location = new System.Drawing.Point(8, 36);
             this.TeamViewFilter.Name = "TeamViewFilter";
             this.TeamViewFilter.RowHeadersVisible = false;
-            this.TeamViewFilter.RowTemplate.Height = 15;
+            this.TeamViewFilter.RowTemplate.Height = 19;
             this.TeamViewFilter.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.TeamViewFilter.Size = new System.Drawing.Size(232, 600);
             this.TeamViewFilter.TabIndex = 1;
@@ -1524,7 +1524,7 @@ namespace DatabaseEditor
             this.TrackViewFilter.Location = new System.Drawing.Point(8, 36);
             this.TrackViewFilter.Name = "TrackViewFilter";
             this.TrackViewFilter.RowHeadersVisible = false;
-            this.TrackViewFilter.RowTemplate.Height = 15;
+            this.TrackViewFilter.RowTemplate.Height = 19;
             this.TrackViewFilter.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.TrackViewFilter.Size = new System.Drawing.Size(232, 600);
             this.TrackViewFilter.TabIndex = 1;
@@ -1623,7 +1623,7 @@ namespace DatabaseEditor
             this.CyclistViewFilter.Location = new System.Drawing.Point(8, 36);
             this.CyclistViewFilter.Name = "CyclistViewFilter";
             this.CyclistViewFilter.RowHeadersVisible = false;
-            this.CyclistViewFilter.RowTemplate.Height = 15;
+            this.CyclistViewFilter.RowTemplate.Height = 19;
             this.CyclistViewFilter.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.CyclistViewFilter.Size = new System.Drawing.Size(232, 600);
             this.CyclistViewFilter.TabIndex = 1;

@@ -493,6 +493,8 @@ namespace DatabaseEditor
 
 		private void InitDataGrid(DataGridView datagrid)
 		{
+			// Mono shows again the columns hidden before a grid's handle exists, so it is made first.
+			IntPtr handle = datagrid.Handle;
 			// Rider and track rider grids are sorted by last name and show only that column; every
 			// other grid follows the same pattern with its own name column.
 			if (datagrid == CyclistViewFilter || datagrid == TrackViewFilter)

@@ -33,6 +33,15 @@ namespace DatabaseEditor.Tests
                 Assert.Equal(11, editor.Get<DataGridView>("RaceViewFilter").RowCount);
                 Assert.Equal(new object[] { "WT", "HC", "C1", "C2", "CU" }, editor.Get<ComboBox>("RaceEditComboUCIClass").Items.Cast<object>());
                 Assert.True(editor.Get<ToolStripMenuItem>("MenuBar_file_SaveCDB").Enabled);
+                foreach (string[] tab in new[] { new[] { "tabPage2", "CyclistViewFilter" }, new[] { "tabPage8", "TrackViewFilter" }, new[] { "tabPage3", "TeamViewFilter" }, new[] { "tabPage4", "RaceViewFilter" } })
+                {
+                    editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>(tab[0]);
+                    Application.DoEvents();
+                    Assert.Single(editor.Get<DataGridView>(tab[1]).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible));
+                }
+                editor.Call("TeamEdit_Country_Click");
+                Application.DoEvents();
+                Assert.Single(editor.Get<DataGridView>("ChooseNation").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible));
             }
         }
 

@@ -22,6 +22,9 @@ namespace DatabaseEditor.Tests
             Assert.Equal("classif_stagerace.xml", Text("RaceEditClassifXML"));
             Assert.Equal(8, editor.Get<ComboBox>("RaceEditComboTypeTour").Items.Count);
             Assert.Equal("Stage race, north", Text("RaceEditComboTypeTour"));
+            Select(9);
+            editor.Get<TextBox>("SearchTextRace").Text = "cob";
+            Assert.Equal("Cobbled Monument", Text("RaceEditName"));
             Select(10);
             Assert.Equal(new object[] { "Grand tour" }, editor.Get<ComboBox>("RaceEditComboTypeTour").Items.Cast<object>());
         }

@@ -21,6 +21,9 @@ namespace DatabaseEditor.Tests
             Assert.Equal("Moretti", Text("RiderEdit_Surname"));
             editor.Get<TextBox>("SearchTextCyclist").Text = "bak";
             Assert.Equal("Bakelants", Text("RiderEdit_Surname"));
+            Select(26);
+            editor.Get<TextBox>("SearchTextCyclist").Text = "mor";
+            Assert.Equal("Moretti", Text("RiderEdit_Surname"));
         }
 
         [Fact]
@@ -101,6 +104,17 @@ namespace DatabaseEditor.Tests
             editor.Call("CreateRiderValidate_Click");
             Assert.Equal(new[] { "'' is not valid: expected " + Const.expected_firstlastname + ".", "Sprint limit is below the current value." }, editor.Boxes.Shown);
             Assert.Equal((short)73, Rider(3, "charac_i_sprint"));
+        }
+
+        [Fact]
+        public void StatsAndLimitsFollowEachRiderOpened()
+        {
+            foreach (int id in new[] { 14, 15 }) Select(id);
+            editor.Boxes.Answer();
+            editor.Call("CreateRiderValidate_Click");
+            Assert.Empty(editor.Boxes.Shown);
+            editor.Get<CheckBox>("RiderEdit_LabelLimitSPR").Checked = true;
+            Assert.Equal((decimal)(short)Rider(15, "charac_i_sprint"), editor.Get<NumericUpDown>("RiderEdit_LimitSPR").Value);
         }
 
         [Fact]

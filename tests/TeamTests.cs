@@ -28,6 +28,9 @@ namespace DatabaseEditor.Tests
         public void ListSearchAndSelectionFillTheForm()
         {
             Assert.Equal("Alpina Cycling", list["gene_sz_name", 0].Value);
+            Select(23);
+            editor.Get<TextBox>("SearchTextTeam").Text = "Nov";
+            Assert.Equal("Nova Velo", Text("TeamEdit_name"));
             editor.Get<TextBox>("SearchTextTeam").Text = "cob";
             Assert.Equal("Cobalt Pro Team", Text("TeamEdit_name"));
             Assert.Equal("COB", Text("TeamEdit_abbr"));

@@ -22,6 +22,9 @@ namespace DatabaseEditor.Tests
             Assert.Equal("24", Text("TrackEdit_Age"));
             Assert.Equal("track_03", Text("TrackEdit_TGAphoto"));
             Assert.NotNull(editor.Get<PictureBox>("TrackEdit_photo").Image);
+            Select(3);
+            editor.Get<TextBox>("SearchTextTrack").Text = "Lav";
+            Assert.Equal("Lavreysen", Text("TrackEdit_Surname"));
         }
 
         [Fact]
@@ -69,8 +72,9 @@ namespace DatabaseEditor.Tests
         {
             Select(2);
             editor.Call("CreateTrackRiderDelete_Click");
-            Select(6);
+            Select(1);
             editor.Call("CreateTrackRiderDelete_Click");
+            Assert.Null(editor.Db.SelectDataTable("DYN_track_cyclist").Rows.Find(1));
             Assert.Equal(Const.MinTrackRiders, editor.Db.SelectTable("DYN_track_cyclist").GetNumRows());
             Select(3);
             editor.Boxes.Answer();
