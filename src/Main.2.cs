@@ -534,6 +534,8 @@ namespace DatabaseEditor
             // envoi des données dans UPDATE_        
             CyanideTable table = m_DatabaseClient.SelectTable("DYN_cyclist");
             table.TableRemoveRow(_id);
+            // The form is given the row that the list now has current.
+            CyclistViewFilter_CurrentCellChanged(sender, e);
         }
 
         // Team Deletion
@@ -571,6 +573,7 @@ namespace DatabaseEditor
             CyanideTable tableTeam = m_DatabaseClient.SelectTable("DYN_team");
             // The team row is removed last, after its riders have been reassigned.
             tableTeam.TableRemoveRow(_id);
+            TeamViewFilter_CurrentCellChanged(sender, e);
         }
 
         // Track Cyclist Deletion
@@ -592,6 +595,7 @@ namespace DatabaseEditor
 
             CyanideTable table = m_DatabaseClient.SelectTable("DYN_track_cyclist");
             table.TableRemoveRow(_id);
+            TrackViewFilter_CurrentCellChanged(sender, e);
         }
 
         // Race / Stage Deletion
@@ -607,6 +611,7 @@ namespace DatabaseEditor
 
             CyanideTable table = m_DatabaseClient.SelectTable("STA_race");
             table.TableRemoveRow(_id);
+            RaceViewFilter_CurrentCellChanged(sender, e);
         }
 
         // Search onglet Cylist

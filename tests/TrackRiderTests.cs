@@ -75,6 +75,11 @@ namespace DatabaseEditor.Tests
             Select(1);
             editor.Call("CreateTrackRiderDelete_Click");
             Assert.Null(editor.Db.SelectDataTable("DYN_track_cyclist").Rows.Find(1));
+            Assert.Equal("Viviani", list["gene_sz_lastname", list.CurrentCell.RowIndex].Value);
+            Assert.Equal("Viviani", Text("TrackEdit_Surname"));
+            editor.Type("TrackEdit_Name", "Elio");
+            editor.Call("CreateTrackRiderValidate_Click");
+            Assert.Equal("Elio", Rider(3, "gene_sz_firstname"));
             Assert.Equal(Const.MinTrackRiders, editor.Db.SelectTable("DYN_track_cyclist").GetNumRows());
             Select(3);
             editor.Boxes.Answer();
