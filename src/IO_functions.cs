@@ -59,6 +59,7 @@ namespace DatabaseEditor
             // The method returns only after the converter has exited, so the caller reads a
             // finished file.
             do { } while (!exec_php_no_result.HasExited);
+            exec_php_no_result.Dispose();
             return dbXmlFile;
         }
 
@@ -318,6 +319,7 @@ namespace DatabaseEditor
             pinfo.WindowStyle=ProcessWindowStyle.Hidden;
             Process exec_php_no_result = Process.Start(pinfo);
             do { } while (!exec_php_no_result.HasExited);
+            exec_php_no_result.Dispose();
             // The message is shown once the converter process has exited.
             Language.MsgBox("ExportXML-CDBOK");
         }

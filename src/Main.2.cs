@@ -256,11 +256,13 @@ namespace DatabaseEditor
         void CreateTeamValidate_Click(object sender, System.EventArgs e)
         {
             // blocage si nombre d'équipe ProTour superieur au maximum
-            int numProTours = m_DatabaseClient.SelectTable("DYN_team").GetArray_FilterByColumn("fkIDdivision", int.Parse(Const.STA_division_CyaToptour), "gene_sz_name").Length;
+            string[] proTours = m_DatabaseClient.SelectTable("DYN_team").GetArray_FilterByColumn("fkIDdivision", int.Parse(Const.STA_division_CyaToptour), "IDteam");
+            int numProTours = proTours.Length;
 
             // Ticking ProTour is refused once the count has reached MaxProTourTeam. The count is
-            // taken from the table as it stands, before this save.
-            if (TeamEdit_DivisionPT.Checked && numProTours >= Const.MaxProTourTeam)
+            // taken from the table as it stands, before this save, and a team already in it is
+            // not refused.
+            if (TeamEdit_DivisionPT.Checked && numProTours >= Const.MaxProTourTeam && Array.IndexOf(proTours, TeamEdit_ID.Text) < 0)
             {
                 Language.MsgBox("TooManyTeamProtour", numProTours);
                 return;

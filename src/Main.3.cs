@@ -267,6 +267,7 @@ namespace DatabaseEditor
                 // The photo column stores only the file name, and the folder path is put in front
                 // of it. If the field is empty, the path points at the folder itself.
                 String str_TGA_Photo_File = Path.str_PCM_TGA_cyclist_photo + RiderEdit_TGAphoto.Text.ToString();
+                if (RiderEdit_Photo.Image != null) RiderEdit_Photo.Image.Dispose();
                 RiderEdit_Photo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_Photo_File);
             }
 
@@ -557,7 +558,7 @@ namespace DatabaseEditor
                 case 3:
                     return Const.TypeRiderFlandrien;
             }
-            Language.MsgBox(String.Format("InvalidComboOriIndex", Index));
+            Language.MsgBox("InvalidComboOriIndex", Index);
             return Const.TypeRiderTour;
         }
         /// <summary>

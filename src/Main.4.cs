@@ -377,6 +377,7 @@ namespace DatabaseEditor
             // name inside the team logo folder. Partial abbreviations are passed to the reader as
             // they are typed.
             string teamLogoPath = Path.str_PCM_TeamLogo_photo + TeamEdit_abbr.Text;
+            if (TeamEdit_PhotoLogo.Image != null) TeamEdit_PhotoLogo.Image.Dispose();
             TeamEdit_PhotoLogo.Image = TGAReader.Get_Bitmap_From_File(teamLogoPath);
         }
         

@@ -426,8 +426,8 @@ namespace DatabaseEditor
 			// The team edit grid works on the live DYN_team table through its binding source, so
 			// edits here change the loaded database directly.
 			TeamViewbindingSource.DataSource = m_DatabaseClient.SelectDataTable("DYN_team");
-			// The filter is applied to the binding source, but the grid is bound to the table
-			// itself, so what the grid shows comes from the table rather than the filtered view.
+			// The filter is applied to the binding source, whose list is the table's default view.
+			// The grid, bound to the table, shows that same view, so it lists the filtered rows.
 			TeamViewbindingSource.Filter = Const.filterteam;
 			TeamViewFilter.DataSource = TeamViewbindingSource.DataSource;
 			InitDataGrid(TeamViewFilter);

@@ -351,12 +351,15 @@ namespace DatabaseEditor
                     else
                     {
                         int minpow = 0;
+                        // "1.5e-005" keeps its fraction digits "5" and divides by 10^5 at the end.
+                        string digits = butchered[1];
                         if (butchered[1].Contains("e-00"))
                         {
                             minpow = int.Parse(butchered[1][butchered[1].Length - 1].ToString());
+                            digits = butchered[1].Substring(0, butchered[1].IndexOf('e'));
                         }
                         double a = 0;
-                        double fraction = double.Parse(butchered[1].ToString()) / Math.Pow(10, butchered[1].Length);
+                        double fraction = double.Parse(digits) / Math.Pow(10, digits.Length);
                         // With a leading '-' the fraction is negated and added: "-1.5" gives -1 +
                         // -0.5 = -1.5. For "-0.5" the integer part parses as 0, so the sign comes
                         // only from the fraction.

@@ -47,7 +47,7 @@ namespace DatabaseEditor.Tests
             {
                 CyanideTable table = Load(Types).SelectTable("DYN_team");
                 table.TableSelectRowFromKey(1);
-                foreach (var form in new[] { Tuple.Create("3", 3.0), Tuple.Create("3.", 3.0), Tuple.Create(".25", 0.25), Tuple.Create("-1.5", -1.5), Tuple.Create("-0.5", -0.5) })
+                foreach (var form in new[] { Tuple.Create("3", 3.0), Tuple.Create("3.", 3.0), Tuple.Create(".25", 0.25), Tuple.Create("-1.5", -1.5), Tuple.Create("-0.5", -0.5), Tuple.Create("1.5e-005", 1.5e-5) })
                 {
                     table.TableSetValue(form.Item1, "c");
                     Assert.Equal(form.Item2, (double)table.Table.Rows[0]["c"], 10);

@@ -112,6 +112,13 @@ namespace DatabaseEditor.Tests
             editor.Call("CreateTeamValidate_Click");
             Assert.Equal(new[] { "There are already 20 top division teams." }, editor.Boxes.Shown);
             Assert.Equal((short)2, Team(20, "fkIDdivision"));
+
+            Select(3);
+            editor.Type("TeamEdit_manG", "Anna Berg");
+            editor.Boxes.Answer();
+            editor.Call("CreateTeamValidate_Click");
+            Assert.Empty(editor.Boxes.Shown);
+            Assert.Equal("Anna Berg", Team(3, "gene_sz_manager_general"));
         }
 
         [Fact]
