@@ -47,7 +47,7 @@ namespace DatabaseEditor
             this.ChangeJersey = new System.Windows.Forms.OpenFileDialog();
             this.ChangeTeamLogo = new System.Windows.Forms.OpenFileDialog();
             this.DialBox_SaveCDB = new System.Windows.Forms.SaveFileDialog();
-            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.RaceTab = new System.Windows.Forms.TabPage();
             this.RaceView_Info = new System.Windows.Forms.GroupBox();
             this.RaceEditfkIDUCIClass = new System.Windows.Forms.MaskedTextBox();
             this.RaceView_TypeTour = new System.Windows.Forms.Label();
@@ -70,7 +70,7 @@ namespace DatabaseEditor
             this.RaceViewFilter = new System.Windows.Forms.DataGridView();
             this.SearchLabelRace = new System.Windows.Forms.Label();
             this.SearchTextRace = new System.Windows.Forms.TextBox();
-            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.TeamTab = new System.Windows.Forms.TabPage();
             this.TeamView_Equipment = new System.Windows.Forms.GroupBox();
             this.TeamEdit_LabelGear = new System.Windows.Forms.Label();
             this.TeamEdit_LabelWheel = new System.Windows.Forms.Label();
@@ -111,7 +111,7 @@ namespace DatabaseEditor
             this.TeamView_Calendars = new System.Windows.Forms.Label();
             this.TeamEdit_CountryId = new System.Windows.Forms.MaskedTextBox();
             this.TeamEdit_ID = new System.Windows.Forms.MaskedTextBox();
-            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.TrackTab = new System.Windows.Forms.TabPage();
             this.TrackView_Info = new System.Windows.Forms.GroupBox();
             this.TrackEdit_photo = new System.Windows.Forms.PictureBox();
             this.TrackEdit_TGAphoto = new System.Windows.Forms.Label();
@@ -137,7 +137,7 @@ namespace DatabaseEditor
             this.TrackViewFilter = new System.Windows.Forms.DataGridView();
             this.SearchLabelTrack = new System.Windows.Forms.Label();
             this.SearchTextTrack = new System.Windows.Forms.TextBox();
-            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.CyclistTab = new System.Windows.Forms.TabPage();
             this.ChooseRegion = new System.Windows.Forms.DataGridView();
             this.CreateRiderDelete = new System.Windows.Forms.Button();
             this.CreateRiderValidate = new System.Windows.Forms.Button();
@@ -244,17 +244,17 @@ namespace DatabaseEditor
             ((System.ComponentModel.ISupportInitialize)(this.ChooseNationalTeam)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChooseRoadTeam)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RoadTeamBindingSource)).BeginInit();
-            this.tabPage4.SuspendLayout();
+            this.RaceTab.SuspendLayout();
             this.RaceView_Info.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.RaceViewFilter)).BeginInit();
-            this.tabPage3.SuspendLayout();
+            this.TeamTab.SuspendLayout();
             this.TeamView_Equipment.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TeamViewFilter)).BeginInit();
             this.TeamView_Info.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TeamEdit_PhotoLogo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TeamEdit_PhotoMaillot)).BeginInit();
             this.TeamView_Option.SuspendLayout();
-            this.tabPage8.SuspendLayout();
+            this.TrackTab.SuspendLayout();
             this.TrackView_Info.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_photo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_Age)).BeginInit();
@@ -262,7 +262,7 @@ namespace DatabaseEditor
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_Res)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_Sta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TrackViewFilter)).BeginInit();
-            this.tabPage2.SuspendLayout();
+            this.CyclistTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ChooseRegion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CyclistViewFilter)).BeginInit();
             this.CreateRiderTab.SuspendLayout();
@@ -561,23 +561,23 @@ namespace DatabaseEditor
             this.DialBox_SaveCDB.Filter = "CDB files|*.cdb";
             this.DialBox_SaveCDB.FileOk += new System.ComponentModel.CancelEventHandler(this.DialBox_SaveCDB_FileOk);
             // 
-            // tabPage4
+            // RaceTab
             // 
-            this.tabPage4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tabPage4.Controls.Add(this.RaceView_Info);
-            this.tabPage4.Controls.Add(this.CreateRaceDelete);
-            this.tabPage4.Controls.Add(this.CreateRaceValidate);
-            this.tabPage4.Controls.Add(this.AddNewRace);
-            this.tabPage4.Controls.Add(this.RaceViewFilter);
-            this.tabPage4.Controls.Add(this.SearchLabelRace);
-            this.tabPage4.Controls.Add(this.SearchTextRace);
-            this.tabPage4.Location = new System.Drawing.Point(4, 22);
-            this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(992, 674);
-            this.tabPage4.TabIndex = 3;
-            this.tabPage4.Text = "RaceView";
-            this.tabPage4.UseVisualStyleBackColor = true;
+            this.RaceTab.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.RaceTab.Controls.Add(this.RaceView_Info);
+            this.RaceTab.Controls.Add(this.CreateRaceDelete);
+            this.RaceTab.Controls.Add(this.CreateRaceValidate);
+            this.RaceTab.Controls.Add(this.AddNewRace);
+            this.RaceTab.Controls.Add(this.RaceViewFilter);
+            this.RaceTab.Controls.Add(this.SearchLabelRace);
+            this.RaceTab.Controls.Add(this.SearchTextRace);
+            this.RaceTab.Location = new System.Drawing.Point(4, 22);
+            this.RaceTab.Name = "RaceTab";
+            this.RaceTab.Padding = new System.Windows.Forms.Padding(3);
+            this.RaceTab.Size = new System.Drawing.Size(992, 674);
+            this.RaceTab.TabIndex = 3;
+            this.RaceTab.Text = "RaceView";
+            this.RaceTab.UseVisualStyleBackColor = true;
             // 
             // RaceView_Info
             // 
@@ -799,25 +799,25 @@ namespace DatabaseEditor
             this.SearchTextRace.TabIndex = 0;
             this.SearchTextRace.TextChanged += new System.EventHandler(this.SearchTextRace_TextChanged);
             // 
-            // tabPage3
+            // TeamTab
             // 
-            this.tabPage3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tabPage3.Controls.Add(this.TeamView_Equipment);
-            this.tabPage3.Controls.Add(this.CreateNewTeam);
-            this.tabPage3.Controls.Add(this.TeamViewFilter);
-            this.tabPage3.Controls.Add(this.SearchLabelTeam);
-            this.tabPage3.Controls.Add(this.SearchTextTeam);
-            this.tabPage3.Controls.Add(this.CreateTeamDelete);
-            this.tabPage3.Controls.Add(this.TeamView_Info);
-            this.tabPage3.Controls.Add(this.CreateTeamValidate);
-            this.tabPage3.Controls.Add(this.TeamView_Option);
-            this.tabPage3.Location = new System.Drawing.Point(4, 22);
-            this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(992, 674);
-            this.tabPage3.TabIndex = 2;
-            this.tabPage3.Text = "TeamView";
-            this.tabPage3.UseVisualStyleBackColor = true;
+            this.TeamTab.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TeamTab.Controls.Add(this.TeamView_Equipment);
+            this.TeamTab.Controls.Add(this.CreateNewTeam);
+            this.TeamTab.Controls.Add(this.TeamViewFilter);
+            this.TeamTab.Controls.Add(this.SearchLabelTeam);
+            this.TeamTab.Controls.Add(this.SearchTextTeam);
+            this.TeamTab.Controls.Add(this.CreateTeamDelete);
+            this.TeamTab.Controls.Add(this.TeamView_Info);
+            this.TeamTab.Controls.Add(this.CreateTeamValidate);
+            this.TeamTab.Controls.Add(this.TeamView_Option);
+            this.TeamTab.Location = new System.Drawing.Point(4, 22);
+            this.TeamTab.Name = "TeamTab";
+            this.TeamTab.Padding = new System.Windows.Forms.Padding(3);
+            this.TeamTab.Size = new System.Drawing.Size(992, 674);
+            this.TeamTab.TabIndex = 2;
+            this.TeamTab.Text = "TeamView";
+            this.TeamTab.UseVisualStyleBackColor = true;
             // 
             // TeamView_Equipment
             // 
@@ -1223,23 +1223,23 @@ namespace DatabaseEditor
             this.TeamEdit_ID.Text = "HiddenTeamId";
             this.TeamEdit_ID.Visible = false;
             // 
-            // tabPage8
+            // TrackTab
             // 
-            this.tabPage8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.tabPage8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tabPage8.Controls.Add(this.TrackView_Info);
-            this.tabPage8.Controls.Add(this.CreateTrackRiderDelete);
-            this.tabPage8.Controls.Add(this.CreateTrackRiderValidate);
-            this.tabPage8.Controls.Add(this.AddNewTrackRider);
-            this.tabPage8.Controls.Add(this.TrackViewFilter);
-            this.tabPage8.Controls.Add(this.SearchLabelTrack);
-            this.tabPage8.Controls.Add(this.SearchTextTrack);
-            this.tabPage8.Location = new System.Drawing.Point(4, 22);
-            this.tabPage8.Name = "tabPage8";
-            this.tabPage8.Size = new System.Drawing.Size(992, 674);
-            this.tabPage8.TabIndex = 8;
-            this.tabPage8.Text = "Piste";
-            this.tabPage8.UseVisualStyleBackColor = true;
+            this.TrackTab.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.TrackTab.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TrackTab.Controls.Add(this.TrackView_Info);
+            this.TrackTab.Controls.Add(this.CreateTrackRiderDelete);
+            this.TrackTab.Controls.Add(this.CreateTrackRiderValidate);
+            this.TrackTab.Controls.Add(this.AddNewTrackRider);
+            this.TrackTab.Controls.Add(this.TrackViewFilter);
+            this.TrackTab.Controls.Add(this.SearchLabelTrack);
+            this.TrackTab.Controls.Add(this.SearchTextTrack);
+            this.TrackTab.Location = new System.Drawing.Point(4, 22);
+            this.TrackTab.Name = "TrackTab";
+            this.TrackTab.Size = new System.Drawing.Size(992, 674);
+            this.TrackTab.TabIndex = 8;
+            this.TrackTab.Text = "Piste";
+            this.TrackTab.UseVisualStyleBackColor = true;
             // 
             // TrackView_Info
             // 
@@ -1546,23 +1546,23 @@ namespace DatabaseEditor
             this.SearchTextTrack.TabIndex = 0;
             this.SearchTextTrack.TextChanged += new System.EventHandler(this.SearchTextTrack_TextChanged);
             // 
-            // tabPage2
+            // CyclistTab
             // 
-            this.tabPage2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tabPage2.Controls.Add(this.ChooseRegion);
-            this.tabPage2.Controls.Add(this.CreateRiderDelete);
-            this.tabPage2.Controls.Add(this.CreateRiderValidate);
-            this.tabPage2.Controls.Add(this.AddNewRider);
-            this.tabPage2.Controls.Add(this.CyclistViewFilter);
-            this.tabPage2.Controls.Add(this.SearchLabelCyclist);
-            this.tabPage2.Controls.Add(this.CreateRiderTab);
-            this.tabPage2.Controls.Add(this.SearchTextCyclist);
-            this.tabPage2.Location = new System.Drawing.Point(4, 22);
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Size = new System.Drawing.Size(992, 674);
-            this.tabPage2.TabIndex = 6;
-            this.tabPage2.Text = "CyclistView";
-            this.tabPage2.UseVisualStyleBackColor = true;
+            this.CyclistTab.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CyclistTab.Controls.Add(this.ChooseRegion);
+            this.CyclistTab.Controls.Add(this.CreateRiderDelete);
+            this.CyclistTab.Controls.Add(this.CreateRiderValidate);
+            this.CyclistTab.Controls.Add(this.AddNewRider);
+            this.CyclistTab.Controls.Add(this.CyclistViewFilter);
+            this.CyclistTab.Controls.Add(this.SearchLabelCyclist);
+            this.CyclistTab.Controls.Add(this.CreateRiderTab);
+            this.CyclistTab.Controls.Add(this.SearchTextCyclist);
+            this.CyclistTab.Location = new System.Drawing.Point(4, 22);
+            this.CyclistTab.Name = "CyclistTab";
+            this.CyclistTab.Size = new System.Drawing.Size(992, 674);
+            this.CyclistTab.TabIndex = 6;
+            this.CyclistTab.Text = "CyclistView";
+            this.CyclistTab.UseVisualStyleBackColor = true;
             // 
             // ChooseRegion
             // 
@@ -1589,7 +1589,7 @@ namespace DatabaseEditor
             this.CreateRiderDelete.TabIndex = 51;
             this.CreateRiderDelete.Text = "suppr";
             this.CreateRiderDelete.UseVisualStyleBackColor = true;
-            this.CreateRiderDelete.Click += new System.EventHandler(this.CreatRider_Delete_Click);
+            this.CreateRiderDelete.Click += new System.EventHandler(this.CreateRiderDelete_Click);
             // 
             // CreateRiderValidate
             // 
@@ -2936,10 +2936,10 @@ namespace DatabaseEditor
             // 
             // MainTab
             // 
-            this.MainTab.Controls.Add(this.tabPage2);
-            this.MainTab.Controls.Add(this.tabPage8);
-            this.MainTab.Controls.Add(this.tabPage3);
-            this.MainTab.Controls.Add(this.tabPage4);
+            this.MainTab.Controls.Add(this.CyclistTab);
+            this.MainTab.Controls.Add(this.TrackTab);
+            this.MainTab.Controls.Add(this.TeamTab);
+            this.MainTab.Controls.Add(this.RaceTab);
             this.MainTab.HotTrack = true;
             this.MainTab.Location = new System.Drawing.Point(5, 33);
             this.MainTab.Multiline = true;
@@ -2981,13 +2981,13 @@ namespace DatabaseEditor
             ((System.ComponentModel.ISupportInitialize)(this.ChooseNationalTeam)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChooseRoadTeam)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RoadTeamBindingSource)).EndInit();
-            this.tabPage4.ResumeLayout(false);
-            this.tabPage4.PerformLayout();
+            this.RaceTab.ResumeLayout(false);
+            this.RaceTab.PerformLayout();
             this.RaceView_Info.ResumeLayout(false);
             this.RaceView_Info.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.RaceViewFilter)).EndInit();
-            this.tabPage3.ResumeLayout(false);
-            this.tabPage3.PerformLayout();
+            this.TeamTab.ResumeLayout(false);
+            this.TeamTab.PerformLayout();
             this.TeamView_Equipment.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.TeamViewFilter)).EndInit();
             this.TeamView_Info.ResumeLayout(false);
@@ -2996,8 +2996,8 @@ namespace DatabaseEditor
             ((System.ComponentModel.ISupportInitialize)(this.TeamEdit_PhotoMaillot)).EndInit();
             this.TeamView_Option.ResumeLayout(false);
             this.TeamView_Option.PerformLayout();
-            this.tabPage8.ResumeLayout(false);
-            this.tabPage8.PerformLayout();
+            this.TrackTab.ResumeLayout(false);
+            this.TrackTab.PerformLayout();
             this.TrackView_Info.ResumeLayout(false);
             this.TrackView_Info.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_photo)).EndInit();
@@ -3006,8 +3006,8 @@ namespace DatabaseEditor
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_Res)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TrackEdit_Sta)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TrackViewFilter)).EndInit();
-            this.tabPage2.ResumeLayout(false);
-            this.tabPage2.PerformLayout();
+            this.CyclistTab.ResumeLayout(false);
+            this.CyclistTab.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ChooseRegion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CyclistViewFilter)).EndInit();
             this.CreateRiderTab.ResumeLayout(false);

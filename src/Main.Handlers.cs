@@ -257,7 +257,7 @@ namespace DatabaseEditor
 
         void MainTab_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (MainTab.SelectedTab == this.tabPage2)
+            if (MainTab.SelectedTab == this.CyclistTab)
             {
                 // A copy of the table is bound, so sorting or editing in the picker grid does not
                 // change the table held by the database client. The copy is rebuilt each time the
@@ -267,7 +267,7 @@ namespace DatabaseEditor
                 this.InitDataGrid(ChooseRoadTeam);
                 return;
             }
-            if (MainTab.SelectedTab == this.tabPage3)
+            if (MainTab.SelectedTab == this.TeamTab)
             {
                 // The combos are cleared before refilling, so repeated tab switches do not
                 // duplicate entries.
@@ -508,10 +508,10 @@ namespace DatabaseEditor
             DialBox_SaveCDB.Title = Language.GetLabelFromkey("MenuBar_file_SaveCDB");
 
             //TOUR BAR
-            this.tabPage2.Text = Language.GetLabelFromkey("MainTab_Cyclists");
-            this.tabPage3.Text = Language.GetLabelFromkey("MainTab_Teams");
-            this.tabPage4.Text = Language.GetLabelFromkey("MainTab_Races");
-            this.tabPage8.Text = Language.GetLabelFromkey("MainTab_Track");
+            this.CyclistTab.Text = Language.GetLabelFromkey("MainTab_Cyclists");
+            this.TeamTab.Text = Language.GetLabelFromkey("MainTab_Teams");
+            this.RaceTab.Text = Language.GetLabelFromkey("MainTab_Races");
+            this.TrackTab.Text = Language.GetLabelFromkey("MainTab_Track");
 
             //RIDER EDIT
             this.SearchLabelCyclist.Text = Language.GetLabelFromkey("CyclistView_Search");

@@ -527,7 +527,7 @@ namespace DatabaseEditor
         }
 
         // Cyclist Deletion
-        void CreatRider_Delete_Click(object sender, System.EventArgs e)
+        void CreateRiderDelete_Click(object sender, System.EventArgs e)
         {
             // Removes the rider whose ID is in the edit form. No confirmation or minimum count
             // applies here.
@@ -671,7 +671,7 @@ namespace DatabaseEditor
         {
             // Reacts only while this tab is shown, so that selection changes made while another
             // tab is active do not open the popup.
-            if (MainTab.SelectedTab == tabPage2)
+            if (MainTab.SelectedTab == CyclistTab)
             {
                 if (CyclistViewFilter.CurrentCell != null && CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value != null)
                 {
@@ -726,7 +726,7 @@ namespace DatabaseEditor
         void TeamViewFilter_CurrentCellChanged(object sender, System.EventArgs e)
         {
             // Reacts only while the team tab is shown.
-            if (MainTab.SelectedTab == tabPage3)
+            if (MainTab.SelectedTab == TeamTab)
             {
                 if (TeamViewFilter.CurrentCell != null && TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value != null)
                 {
@@ -778,7 +778,7 @@ namespace DatabaseEditor
         void TrackViewFilter_CurrentCellChanged(object sender, System.EventArgs e)
         {
             // Reacts only while the track rider tab is shown.
-            if (MainTab.SelectedTab == tabPage8)
+            if (MainTab.SelectedTab == TrackTab)
             {
                 if (TrackViewFilter.CurrentCell != null && TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value != null)
                 {
@@ -831,7 +831,7 @@ namespace DatabaseEditor
         void RaceViewFilter_CurrentCellChanged(object sender, System.EventArgs e)
         {
             // Reacts only while the race tab is shown.
-            if (MainTab.SelectedTab == tabPage4)
+            if (MainTab.SelectedTab == RaceTab)
             {
                 if (RaceViewFilter.CurrentCell != null && RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value != null)
                 {

@@ -44,8 +44,8 @@ namespace DatabaseEditor
 		private OpenFileDialog ChangeTeamLogo;
 		private System.Windows.Forms.ToolStripMenuItem MenuBar_file_SaveCDB;
 		private SaveFileDialog DialBox_SaveCDB;
-		private TabPage tabPage4;
-		private TabPage tabPage3;
+		private TabPage RaceTab;
+		private TabPage TeamTab;
 		private Button CreateNewTeam;
 		private DataGridView TeamViewFilter;
 		private Label SearchLabelTeam;
@@ -79,7 +79,7 @@ namespace DatabaseEditor
 		private Label TeamView_ShortNom_label;
 		private Label TeamView_Abb_label;
 		private Label TeamView_Nom_label;
-		private TabPage tabPage8;
+		private TabPage TrackTab;
 		private GroupBox TrackView_Info;
 		private PictureBox TrackEdit_photo;
 		private Label TrackEdit_TGAphoto;
@@ -114,7 +114,7 @@ namespace DatabaseEditor
 		private DataGridView TrackViewFilter;
 		private Label SearchLabelTrack;
 		private TextBox SearchTextTrack;
-		private TabPage tabPage2;
+		private TabPage CyclistTab;
 		private Button CreateRiderDelete;
 		private Button CreateRiderValidate;
 		private Button AddNewRider;

@@ -33,7 +33,7 @@ namespace DatabaseEditor.Tests
                 Assert.Equal(11, editor.Get<DataGridView>("RaceViewFilter").RowCount);
                 Assert.Equal(new object[] { "WT", "HC", "C1", "C2", "CU" }, editor.Get<ComboBox>("RaceEditComboUCIClass").Items.Cast<object>());
                 Assert.True(editor.Get<ToolStripMenuItem>("MenuBar_file_SaveCDB").Enabled);
-                foreach (string[] tab in new[] { new[] { "tabPage2", "CyclistViewFilter" }, new[] { "tabPage8", "TrackViewFilter" }, new[] { "tabPage3", "TeamViewFilter" }, new[] { "tabPage4", "RaceViewFilter" } })
+                foreach (string[] tab in new[] { new[] { "CyclistTab", "CyclistViewFilter" }, new[] { "TrackTab", "TrackViewFilter" }, new[] { "TeamTab", "TeamViewFilter" }, new[] { "RaceTab", "RaceViewFilter" } })
                 {
                     editor.Get<TabControl>("MainTab").SelectedTab = editor.Get<TabPage>(tab[0]);
                     Application.DoEvents();

@@ -7,7 +7,7 @@ namespace DatabaseEditor.Tests
 {
     public class RaceTests : TabTests
     {
-        public RaceTests() : base("tabPage4", "RaceViewFilter", "IDrace", "gene_sz_race_name") { }
+        public RaceTests() : base("RaceTab", "RaceViewFilter", "IDrace", "gene_sz_race_name") { }
 
         object Race(int key, string column) { return editor.Db.GetValueFromKey("STA_race", column, key); }
 

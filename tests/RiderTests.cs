@@ -7,7 +7,7 @@ namespace DatabaseEditor.Tests
 {
     public class RiderTests : TabTests
     {
-        public RiderTests() : base("tabPage2", "CyclistViewFilter", "IDcyclist", "gene_sz_lastname") { }
+        public RiderTests() : base("CyclistTab", "CyclistViewFilter", "IDcyclist", "gene_sz_lastname") { }
 
         void Set(string control, string text) { editor.Type(control, text); }
         object Rider(int key, string column) { return editor.Db.GetValueFromKey("DYN_cyclist", column, key); }
@@ -121,7 +121,7 @@ namespace DatabaseEditor.Tests
         public void DeleteRemovesTheRider()
         {
             Select(4);
-            editor.Call("CreatRider_Delete_Click");
+            editor.Call("CreateRiderDelete_Click");
             Assert.Null(editor.Db.SelectDataTable("DYN_cyclist").Rows.Find(4));
             Assert.Equal(29, list.RowCount);
         }

@@ -16,7 +16,7 @@ namespace DatabaseEditor.Tests
             {
                 Assert.Equal("File", editor.Get<ToolStripDropDownButton>("MenuBar_File").Text);
                 Assert.Equal("Open CDB", editor.Get<ToolStripMenuItem>("MenuBar_file_OpenCDB").Text);
-                Assert.Equal("Riders", editor.Get<TabPage>("tabPage2").Text);
+                Assert.Equal("Riders", editor.Get<TabPage>("CyclistTab").Text);
                 ToolStripItemCollection languages = editor.Get<ToolStripDropDownButton>("MenuBar_Language").DropDownItems;
                 Assert.Equal(new[] { "English", "Français" }, languages.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.All(languages.Cast<ToolStripItem>(), i => Assert.NotNull(i.Image));
@@ -33,7 +33,7 @@ namespace DatabaseEditor.Tests
                 Assert.Equal("Fichier", editor.Get<ToolStripDropDownButton>("MenuBar_File").Text);
                 Assert.Equal("Enregistrer le CDB", editor.Get<SaveFileDialog>("DialBox_SaveCDB").Title);
                 Assert.Equal("Ouvrir un CDB", editor.Get<OpenFileDialog>("Dialbox_OpenCDB").Title);
-                Assert.Equal("Courses", editor.Get<TabPage>("tabPage4").Text);
+                Assert.Equal("Courses", editor.Get<TabPage>("RaceTab").Text);
                 XmlDocument lang = new XmlDocument();
                 lang.Load(Path.str_LANG_FILE);
                 Assert.Equal("french", lang.DocumentElement.GetAttribute("lang"));

@@ -7,7 +7,7 @@ namespace DatabaseEditor.Tests
 {
     public class TeamTests : TabTests
     {
-        public TeamTests() : base("tabPage3", "TeamViewFilter", "IDteam", "gene_sz_name") { }
+        public TeamTests() : base("TeamTab", "TeamViewFilter", "IDteam", "gene_sz_name") { }
 
         object Team(int key, string column) { return editor.Db.GetValueFromKey("DYN_team", column, key); }
         string[] Contracts(int team)

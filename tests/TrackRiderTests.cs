@@ -7,7 +7,7 @@ namespace DatabaseEditor.Tests
 {
     public class TrackRiderTests : TabTests
     {
-        public TrackRiderTests() : base("tabPage8", "TrackViewFilter", "IDtrack_cyclist", "gene_sz_lastname") { }
+        public TrackRiderTests() : base("TrackTab", "TrackViewFilter", "IDtrack_cyclist", "gene_sz_lastname") { }
 
         object Rider(int key, string column) { return editor.Db.GetValueFromKey("DYN_track_cyclist", column, key); }
 
