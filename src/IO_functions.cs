@@ -26,12 +26,12 @@ namespace DatabaseEditor
             {
                 // No then No returns the existing export without running the converter. No then
                 // Yes picks the first free suffix folder: if Custom_V1 exists, Custom_V2 is used.
-                DialogResult result1 = Language.OptionMsgBox("OverWriteCDB", MessageBoxButtons.YesNo, dbXmlFile);
-                if (result1 == DialogResult.No)
+                DialogResult overwrite = Language.OptionMsgBox("OverWriteCDB", MessageBoxButtons.YesNo, dbXmlFile);
+                if (overwrite == DialogResult.No)
                 {
                     /* We want to save the new export, do we create a new directory ? */
-                    DialogResult result2 = Language.OptionMsgBox("VersionCDB", MessageBoxButtons.YesNo, dbXmlFile);
-                    if (result2 == DialogResult.Yes)
+                    DialogResult newVersion = Language.OptionMsgBox("VersionCDB", MessageBoxButtons.YesNo, dbXmlFile);
+                    if (newVersion == DialogResult.Yes)
                     {
                         /* We create a new directory. Does it exist ? */
                         int version = 1;
@@ -55,11 +55,11 @@ namespace DatabaseEditor
                      , _strFilename, dbXmlFile);
             ProcessStartInfo pinfo = new ProcessStartInfo(Path.str_EXPORTER_FILE, args);
             pinfo.WindowStyle = ProcessWindowStyle.Hidden;
-            Process exec_php_no_result = Process.Start(pinfo);
+            Process converter = Process.Start(pinfo);
             // The method returns only after the converter has exited, so the caller reads a
             // finished file.
-            do { } while (!exec_php_no_result.HasExited);
-            exec_php_no_result.Dispose();
+            do { } while (!converter.HasExited);
+            converter.Dispose();
             return dbXmlFile;
         }
 
@@ -94,13 +94,13 @@ namespace DatabaseEditor
             // so the two counts must agree.
             CyanideTable[] tables = new CyanideTable[NumTables];
             XMLnode = databaseXML.ChildNodes;
-            int ogTableid = 0;
+            int tableIndex = 0;
             WaitBar.Minimum = 0;
             WaitBar.Maximum = XMLnode.Count;
             
             foreach (XmlNode table in XMLnode)
             {
-                WaitBar.Value = ogTableid;
+                WaitBar.Value = tableIndex;
 
                 string tableName = table.Attributes[Const.table_name].InnerXml;
                 int tableID = int.Parse(table.Attributes[Const.table_id].InnerXml);
@@ -110,8 +110,8 @@ namespace DatabaseEditor
                 // Tables that Const.exportTable rejects get columns but no rows. SaveDatabase
                 // copies those tables unchanged from the source export.
                 bool hasValues = Const.exportTable(tableName);
-                tables[ogTableid] = new CyanideTable(tableName, tableID, tableNumOCols, tableNumCols, tableNumRows);
-                tables[ogTableid].InitTable(tableName);
+                tables[tableIndex] = new CyanideTable(tableName, tableID, tableNumOCols, tableNumCols, tableNumRows);
+                tables[tableIndex].InitTable(tableName);
                 
                 CyanideColumn[] columns = new CyanideColumn[tableNumCols];
                 int iCol = 0;
@@ -120,13 +120,13 @@ namespace DatabaseEditor
                     string colname = col.Attributes.GetNamedItem(Const.column_name).Value;
                     int colID = int.Parse(col.Attributes.GetNamedItem(Const.column_ID).Value);
                     string colType = col.Attributes.GetNamedItem(Const.column_type).Value;
-                    tables[ogTableid].Table.Columns.Add(colname, GetXMLType(colType));
+                    tables[tableIndex].Table.Columns.Add(colname, GetXMLType(colType));
                     columns[iCol] = new CyanideColumn(colname, colID, colType);
                     iCol++;
                 }
                 // The key is set after the columns exist and before any row is added, so a
                 // duplicate key in the file fails at TableAddRow.
-                tables[ogTableid].TableAddPrimaryKey();
+                tables[tableIndex].TableAddPrimaryKey();
                 
                 //On ajoute les lignes du tableau à partir des cells du table.
                 if (hasValues)
@@ -135,7 +135,7 @@ namespace DatabaseEditor
                     {
                         WaitLabel.Text = String.Format("{0} -row {1}/{2}", tableName, i + 1, tableNumRows);
                         WaitLabel.Update();
-                        tables[ogTableid].TableInitRow();
+                        tables[tableIndex].TableInitRow();
                         for (int j = 0; j < tableNumCols; j++)
                         {
                             if (columns[j].GetColumnType().Equals("ListInt") || columns[j].GetColumnType().Equals("ListFloat"))
@@ -153,19 +153,19 @@ namespace DatabaseEditor
                                     listValues += listvalue.InnerText;
                                 }
                                 listValues += ")";
-                                tables[ogTableid].TableSetValue(listValues, j);
+                                tables[tableIndex].TableSetValue(listValues, j);
                             }
                             else
                             {
                                 XmlNode cell = table.ChildNodes[j].ChildNodes[i];
-                                tables[ogTableid].TableSetValue(cell.InnerText, j);
+                                tables[tableIndex].TableSetValue(cell.InnerText, j);
                             }   
                         }
-                        tables[ogTableid].TableAddRow();
+                        tables[tableIndex].TableAddRow();
                     }
                 }
-                tables[ogTableid].Columns = columns;
-                ogTableid++;
+                tables[tableIndex].Columns = columns;
+                tableIndex++;
             }
             CurrentDatabase.Tables= tables;
             return CurrentDatabase;
@@ -317,9 +317,9 @@ namespace DatabaseEditor
                      ,Fromfile , Tofile);
             ProcessStartInfo pinfo = new ProcessStartInfo(Path.str_EXPORTER_FILE, args);
             pinfo.WindowStyle=ProcessWindowStyle.Hidden;
-            Process exec_php_no_result = Process.Start(pinfo);
-            do { } while (!exec_php_no_result.HasExited);
-            exec_php_no_result.Dispose();
+            Process converter = Process.Start(pinfo);
+            do { } while (!converter.HasExited);
+            converter.Dispose();
             // The message is shown once the converter process has exited.
             Language.MsgBox("ExportXML-CDBOK");
         }
@@ -331,9 +331,9 @@ namespace DatabaseEditor
             // "System.<name>" is tried first, so Int16 and Int32 map directly. Int8 and Bool
             // become Int16, Float becomes Double, and both list types become String. An unknown
             // type warns and falls back to String.
-            Type a = Type.GetType(String.Format("System.{0}", typename));
-            if (a != null)
-                return a;
+            Type type = Type.GetType(String.Format("System.{0}", typename));
+            if (type != null)
+                return type;
             else
             {
                 if (typename == "Int8")
@@ -365,7 +365,7 @@ namespace DatabaseEditor
             // Hashes with MD5, for every cyclist in row order, the mountain value followed by the
             // name, then the suffix "EDITOR". A mountain value of 70 and name "A B" contribute
             // "70A B". Row order and every name and value change the result.
-            MD5 md5a = MD5.Create();
+            MD5 md5 = MD5.Create();
             System.Data.DataTable CyclistsTable = DB.SelectDataTable("DYN_cyclist");
             string CyclistDataString = "";
             //On construit une chaine contenant la valeur montagne et le nom de tous les cyclistes
@@ -373,14 +373,14 @@ namespace DatabaseEditor
             {
                 //On ajoute dans l'ordre la valeur montagne et le nom
                 string cyclistname = row["gene_sz_firstlastname"].ToString();
-                string timebonus = row["charac_i_mountain"].ToString();
-                CyclistDataString += timebonus + cyclistname;
+                string mountain = row["charac_i_mountain"].ToString();
+                CyclistDataString += mountain + cyclistname;
             }
             //On signe de notre nom le fichier
             CyclistDataString += "EDITOR";
             //On encode la chaine et on calcul le hash
             byte[] data = System.Text.Encoding.UTF8.GetBytes(CyclistDataString);
-            byte[] hash = md5a.ComputeHash(data);
+            byte[] hash = md5.ComputeHash(data);
             string hashInHex = "";
             //On convertit le hash en une suite de chiffres et lettres pour le stocker dans le tableau
             for (int i = 0; i < hash.Length; i++)

@@ -354,12 +354,12 @@ namespace DatabaseEditor
 
             // The division key is compared as a string. Any key other than the top-tour or
             // continental division selects the third button.
-            string iIDdivision = m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDdivision", IDTeam).ToString();
-            if (iIDdivision.Equals(Const.STA_division_CyaToptour))
+            string idDivision = m_DatabaseClient.GetValueFromKey("DYN_team", "fkIDdivision", IDTeam).ToString();
+            if (idDivision.Equals(Const.STA_division_CyaToptour))
             {
                 TeamEdit_DivisionPT.Checked = true;
             }
-            else if (iIDdivision.Equals(Const.STA_division_Conti))
+            else if (idDivision.Equals(Const.STA_division_Conti))
             {
                 TeamEdit_DivisionCT.Checked = true;
             }
@@ -423,9 +423,9 @@ namespace DatabaseEditor
             // The name is searched only among brands of the given type. The first match is
             // returned, and an empty string means no brand of that type has this name.
             CyanideTable BrandListTable = m_DatabaseClient.SelectTable("STA_brand");
-            String[] k = BrandListTable.GetArray_FilterByColumn("fkIDbrand_type", iType, "IDbrand");
+            String[] brandKeys = BrandListTable.GetArray_FilterByColumn("fkIDbrand_type", iType, "IDbrand");
 
-            foreach (string s in k)
+            foreach (string s in brandKeys)
             {
                 int ID = int.Parse(s);
 
@@ -445,9 +445,9 @@ namespace DatabaseEditor
         private int GetEquipmentBrand(int IDTeam, int BrandType)
         {
             CyanideTable EquipmentBrandTable = m_DatabaseClient.SelectTable("DYN_brand_contract");
-            String[] k = EquipmentBrandTable.GetArray_FilterByColumn("fkIDteam", IDTeam, "fkIDbrand");
+            String[] brandKeys = EquipmentBrandTable.GetArray_FilterByColumn("fkIDteam", IDTeam, "fkIDbrand");
 
-            foreach (string s in k)
+            foreach (string s in brandKeys)
             {
                 int ID = int.Parse(s);
 
@@ -710,13 +710,13 @@ namespace DatabaseEditor
             RaceEditComboTypeTour.Items.Clear();
             // The combo is refilled for this race's stage count before its text is set, so the
             // stored tour type shows among the valid choices.
-            int iNstage = int.Parse(m_DatabaseClient.GetValueFromKey("STA_race", "gene_i_number_stages", IDrace).ToString());
-            RaceEditComboTypeTour.Items.AddRange(GetListTypeTourFromNumstages(iNstage));
+            int numStages = int.Parse(m_DatabaseClient.GetValueFromKey("STA_race", "gene_i_number_stages", IDrace).ToString());
+            RaceEditComboTypeTour.Items.AddRange(GetListTypeTourFromNumstages(numStages));
 
 
-            string tourIDtourType = m_DatabaseClient.GetValueFromKeyWithJoin("STA_type_tour", "CONSTANT", "STA_race", "fkIDtype_tour", IDrace).ToString();
+            string typeTour = m_DatabaseClient.GetValueFromKeyWithJoin("STA_type_tour", "CONSTANT", "STA_race", "fkIDtype_tour", IDrace).ToString();
 
-            RaceEditComboTypeTour.Text = Language.GetLabelFromkey("TypeTour_" + tourIDtourType);
+            RaceEditComboTypeTour.Text = Language.GetLabelFromkey("TypeTour_" + typeTour);
         }
         #endregion
     }

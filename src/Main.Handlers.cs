@@ -206,11 +206,11 @@ namespace DatabaseEditor
             {
                 // Column 0 of the grid must hold the numeric key. int.Parse throws if that cell
                 // holds anything that is not an integer.
-                int countryIndex = int.Parse(ChooseNation[0, ChooseNation.CurrentCell.RowIndex].Value.ToString());
-                m_CurrentEditedLabelId.Text = countryIndex.ToString();
+                int countryKey = int.Parse(ChooseNation[0, ChooseNation.CurrentCell.RowIndex].Value.ToString());
+                m_CurrentEditedLabelId.Text = countryKey.ToString();
                 // The label shows the CONSTANT column for that key, while the id label keeps the
                 // number itself.
-                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("STA_country", "CONSTANT", countryIndex).ToString();
+                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("STA_country", "CONSTANT", countryKey).ToString();
 
                 // The grid hides only after a row has been chosen. A click that leaves no current
                 // cell keeps it open.
@@ -221,9 +221,9 @@ namespace DatabaseEditor
         {
             if (ChooseRegion.CurrentCell != null)
             {
-                int regionIndex = int.Parse(ChooseRegion[0, ChooseRegion.CurrentCell.RowIndex].Value.ToString());
-                m_CurrentEditedLabelId.Text = regionIndex.ToString();
-                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("STA_region", "CONSTANT", regionIndex).ToString();
+                int regionKey = int.Parse(ChooseRegion[0, ChooseRegion.CurrentCell.RowIndex].Value.ToString());
+                m_CurrentEditedLabelId.Text = regionKey.ToString();
+                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("STA_region", "CONSTANT", regionKey).ToString();
 
                 this.ChooseRegion.Visible = false;
             }
@@ -233,11 +233,11 @@ namespace DatabaseEditor
         {
             if (ChooseNationalTeam.CurrentCell != null)
             {
-                int teamIndex = int.Parse(ChooseNationalTeam[0, ChooseNationalTeam.CurrentCell.RowIndex].Value.ToString());
+                int teamKey = int.Parse(ChooseNationalTeam[0, ChooseNationalTeam.CurrentCell.RowIndex].Value.ToString());
                 // Unlike the other pickers, the id label here gets the team's country key, not the
                 // row key of the national team.
-                m_CurrentEditedLabelId.Text = m_DatabaseClient.GetValueFromKey("DYN_national_team", "fkIDcountry", teamIndex).ToString();
-                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("DYN_national_team", "gene_sz_name", teamIndex).ToString();
+                m_CurrentEditedLabelId.Text = m_DatabaseClient.GetValueFromKey("DYN_national_team", "fkIDcountry", teamKey).ToString();
+                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("DYN_national_team", "gene_sz_name", teamKey).ToString();
 
                 this.ChooseNationalTeam.Visible = false;
             }
@@ -247,9 +247,9 @@ namespace DatabaseEditor
         {
             if (ChooseRoadTeam.CurrentCell != null)
             {
-                int teamIndex = int.Parse(ChooseRoadTeam[0, ChooseRoadTeam.CurrentCell.RowIndex].Value.ToString());
-                m_CurrentEditedLabelId.Text = teamIndex.ToString();
-                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("DYN_team", "gene_sz_name", teamIndex).ToString();
+                int teamKey = int.Parse(ChooseRoadTeam[0, ChooseRoadTeam.CurrentCell.RowIndex].Value.ToString());
+                m_CurrentEditedLabelId.Text = teamKey.ToString();
+                m_CurrentEditedLabel.Text = m_DatabaseClient.GetValueFromKey("DYN_team", "gene_sz_name", teamKey).ToString();
 
                 this.ChooseRoadTeam.Visible = false;
             }
@@ -279,15 +279,15 @@ namespace DatabaseEditor
                 TeamEdit_ComboFrame.Items.Add("-");
                 TeamEdit_ComboWheel.Items.Add("-");
                 TeamEdit_ComboGear.Items.Add("-");
-                CyanideTable teamsTable = m_DatabaseClient.SelectTable("STA_brand");
+                CyanideTable brandTable = m_DatabaseClient.SelectTable("STA_brand");
                 // One brand table is split into frame, wheel and gear lists by brand type id. Each
                 // combo only lists names whose type matches.
-                string[] res = teamsTable.GetArray_FilterByColumn("fkIDbrand_type", Const.FrameID, "gene_sz_name");
-                foreach (string s in res) TeamEdit_ComboFrame.Items.Add(s);
-                res = teamsTable.GetArray_FilterByColumn("fkIDbrand_type", Const.WheelID, "gene_sz_name");
-                foreach (string s in res) TeamEdit_ComboWheel.Items.Add(s);
-                res = teamsTable.GetArray_FilterByColumn("fkIDbrand_type", Const.GearID, "gene_sz_name");
-                foreach (string s in res) TeamEdit_ComboGear.Items.Add(s);
+                string[] brandNames = brandTable.GetArray_FilterByColumn("fkIDbrand_type", Const.FrameID, "gene_sz_name");
+                foreach (string brandName in brandNames) TeamEdit_ComboFrame.Items.Add(brandName);
+                brandNames = brandTable.GetArray_FilterByColumn("fkIDbrand_type", Const.WheelID, "gene_sz_name");
+                foreach (string brandName in brandNames) TeamEdit_ComboWheel.Items.Add(brandName);
+                brandNames = brandTable.GetArray_FilterByColumn("fkIDbrand_type", Const.GearID, "gene_sz_name");
+                foreach (string brandName in brandNames) TeamEdit_ComboGear.Items.Add(brandName);
 
                 // Refreshes the team view after the combos are rebuilt, so the selected team's
                 // equipment can be matched against the new entries.
@@ -631,18 +631,18 @@ namespace DatabaseEditor
             MenuBar_Language.DropDownItems.Clear();
 
             // load all language files
-            string[] res = Language.GetListLanguages();
-            foreach (string s in res)
+            string[] languages = Language.GetListLanguages();
+            foreach (string language in languages)
             {
                 // Each entry is split on '§' into the item name, the display text and the flag
                 // file name. An entry with fewer than three parts throws IndexOutOfRangeException.
-                string[] temp = s.Split('§');
-                string flagPath = Path.str_PCM_CountryFlag + temp[2];
+                string[] parts = language.Split('§');
+                string flagPath = Path.str_PCM_CountryFlag + parts[2];
                 Bitmap flagImage = TGAReader.Get_Bitmap_From_File(flagPath);
-                // The item Name (temp[0]) is what MenuBar_Language_DropDownItemClicked passes to
+                // The item Name (parts[0]) is what MenuBar_Language_DropDownItemClicked passes to
                 // Language.SwitchTo. The display text and flag are only shown to the user.
-                ToolStripMenuItem MI4 = new ToolStripMenuItem(temp[1], flagImage, null, temp[0]);
-                MenuBar_Language.DropDownItems.Add(MI4);
+                ToolStripMenuItem languageItem = new ToolStripMenuItem(parts[1], flagImage, null, parts[0]);
+                MenuBar_Language.DropDownItems.Add(languageItem);
             }
         }
 

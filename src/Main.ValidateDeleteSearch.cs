@@ -221,28 +221,28 @@ namespace DatabaseEditor
 
             // The birth date is stored as yyyymmdd with the month and day zero-padded. For
             // example, 7 March 1985 becomes "19850307".
-            string temp = RiderEdit_BirthDay.Value.Year.ToString() +
+            string birthdate = RiderEdit_BirthDay.Value.Year.ToString() +
                 (RiderEdit_BirthDay.Value.Month > 9 ? RiderEdit_BirthDay.Value.Month.ToString() : "0" + RiderEdit_BirthDay.Value.Month.ToString()) +
                 (RiderEdit_BirthDay.Value.Day > 9 ? RiderEdit_BirthDay.Value.Day.ToString() : "0" + RiderEdit_BirthDay.Value.Day.ToString());
 
-            table.TableSetValue(temp, "gene_i_birthdate");
+            table.TableSetValue(birthdate, "gene_i_birthdate");
 
             // Each ticked title adds its Const bit value to one integer. If the constants are
             // distinct powers of two, the sum equals OR-ing the flags, because each one is added
             // at most once.
-            int num = 0;
+            int championBits = 0;
 
-            num += RiderEdit_NatCh.Checked ? Const.NatChBit : 0;
-            num += RiderEdit_NatChTT.Checked ? Const.NatChTTBit : 0;
-            num += RiderEdit_WorldCh.Checked ? Const.WorldChBit : 0;
-            num += RiderEdit_WorldChTT.Checked ? Const.WorldChTTBit : 0;
+            championBits += RiderEdit_NatCh.Checked ? Const.NatChBit : 0;
+            championBits += RiderEdit_NatChTT.Checked ? Const.NatChTTBit : 0;
+            championBits += RiderEdit_WorldCh.Checked ? Const.WorldChBit : 0;
+            championBits += RiderEdit_WorldChTT.Checked ? Const.WorldChTTBit : 0;
 
-            num += RiderEdit_NatChOld.Checked ? Const.NatChOldBit : 0;
-            num += RiderEdit_NatChTTOld.Checked ? Const.NatChTTOldBit : 0;
-            num += RiderEdit_WorldChOld.Checked ? Const.WorldChOldBit : 0;
-            num += RiderEdit_WorldChTTOld.Checked ? Const.WorldChTTOldBit : 0;
+            championBits += RiderEdit_NatChOld.Checked ? Const.NatChOldBit : 0;
+            championBits += RiderEdit_NatChTTOld.Checked ? Const.NatChTTOldBit : 0;
+            championBits += RiderEdit_WorldChOld.Checked ? Const.WorldChOldBit : 0;
+            championBits += RiderEdit_WorldChTTOld.Checked ? Const.WorldChTTOldBit : 0;
 
-            table.TableSetValue(num.ToString(), "gene_i_champion_bit");
+            table.TableSetValue(championBits.ToString(), "gene_i_champion_bit");
 
             // Written last: the list is sorted on this column, and a row that moves in it makes the
             // list's selection handler reload the form.
@@ -563,9 +563,9 @@ namespace DatabaseEditor
             // Collects the keys of every rider whose fkIDteam is this team. These riders must be
             // moved before the team row is removed, so that none of them is left pointing at a
             // missing team.
-            int[] table = m_DatabaseClient.SelectTable("DYN_cyclist").GetKeyArray_FilterByColumn("fkIDteam", _id, "IDcyclist");
+            int[] riderKeys = m_DatabaseClient.SelectTable("DYN_cyclist").GetKeyArray_FilterByColumn("fkIDteam", _id, "IDcyclist");
 
-            foreach (int rider in table)
+            foreach (int rider in riderKeys)
             {
                 tableRider.TableSelectRowFromKey(rider);
                 // Each rider is moved to the reserve team LOOSER_TEAM.
@@ -675,8 +675,8 @@ namespace DatabaseEditor
             {
                 if (CyclistViewFilter.CurrentCell != null && CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value != null)
                 {
-                    int index = int.Parse(CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value.ToString());
-                    CallPopupCyclistEdition(index);
+                    int id = int.Parse(CyclistViewFilter["IDcyclist", CyclistViewFilter.CurrentCell.RowIndex].Value.ToString());
+                    CallPopupCyclistEdition(id);
                 }
             }
         }
@@ -730,8 +730,8 @@ namespace DatabaseEditor
             {
                 if (TeamViewFilter.CurrentCell != null && TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value != null)
                 {
-                    int index = int.Parse(TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value.ToString());
-                    CallPopupTeamEdition(index);
+                    int id = int.Parse(TeamViewFilter["IDteam", TeamViewFilter.CurrentCell.RowIndex].Value.ToString());
+                    CallPopupTeamEdition(id);
                 }
             }
         }
@@ -782,8 +782,8 @@ namespace DatabaseEditor
             {
                 if (TrackViewFilter.CurrentCell != null && TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value != null)
                 {
-                    int index = int.Parse(TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value.ToString());
-                    CallPopupTrackCyclistEdition(index);
+                    int id = int.Parse(TrackViewFilter["IDtrack_cyclist", TrackViewFilter.CurrentCell.RowIndex].Value.ToString());
+                    CallPopupTrackCyclistEdition(id);
                 }
             }
         }
@@ -835,8 +835,8 @@ namespace DatabaseEditor
             {
                 if (RaceViewFilter.CurrentCell != null && RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value != null)
                 {
-                    int index = int.Parse(RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value.ToString());
-                    CallPopupRaceEdition(index);
+                    int id = int.Parse(RaceViewFilter["IDrace", RaceViewFilter.CurrentCell.RowIndex].Value.ToString());
+                    CallPopupRaceEdition(id);
                 }
             }
         }

@@ -336,38 +336,38 @@ namespace DatabaseEditor
             {
                 // Doubles are split on '.' by hand rather than parsed whole. "3" and "3." give 3,
                 // ".25" gives 25 / 10^2 = 0.25, and "2.5" gives 2 + 5 / 10 = 2.5.
-                string[] butchered = value.Split('.');
-                if (butchered.Length == 1 && butchered[0] != ""
-                    || butchered.Length == 2 && butchered[1] == "")
+                string[] parts = value.Split('.');
+                if (parts.Length == 1 && parts[0] != ""
+                    || parts.Length == 2 && parts[1] == "")
                 {
-                    LastCreatedRow[colname] = double.Parse(butchered[0].ToString());
+                    LastCreatedRow[colname] = double.Parse(parts[0].ToString());
                 }
-                else if (butchered.Length == 2 && butchered[1] != "")
+                else if (parts.Length == 2 && parts[1] != "")
                 {
-                    if (butchered[0].ToString() == "")
+                    if (parts[0].ToString() == "")
                     {
-                        LastCreatedRow[colname] = double.Parse(butchered[1].ToString()) / Math.Pow(10, butchered[1].Length);
+                        LastCreatedRow[colname] = double.Parse(parts[1].ToString()) / Math.Pow(10, parts[1].Length);
                     }
                     else
                     {
                         int minpow = 0;
                         // "1.5e-005" keeps its fraction digits "5" and divides by 10^5 at the end.
-                        string digits = butchered[1];
-                        if (butchered[1].Contains("e-00"))
+                        string digits = parts[1];
+                        if (parts[1].Contains("e-00"))
                         {
-                            minpow = int.Parse(butchered[1][butchered[1].Length - 1].ToString());
-                            digits = butchered[1].Substring(0, butchered[1].IndexOf('e'));
+                            minpow = int.Parse(parts[1][parts[1].Length - 1].ToString());
+                            digits = parts[1].Substring(0, parts[1].IndexOf('e'));
                         }
                         double a = 0;
                         double fraction = double.Parse(digits) / Math.Pow(10, digits.Length);
                         // With a leading '-' the fraction is negated and added: "-1.5" gives -1 +
                         // -0.5 = -1.5. For "-0.5" the integer part parses as 0, so the sign comes
                         // only from the fraction.
-                        if (butchered[0][0] == '-')
+                        if (parts[0][0] == '-')
                             fraction *= -1;
-                        a = double.Parse(butchered[0].ToString()) + fraction;
+                        a = double.Parse(parts[0].ToString()) + fraction;
                         a /= Math.Pow(10, minpow);
-                        if (butchered[0][0] == '-' && a > 0)
+                        if (parts[0][0] == '-' && a > 0)
                             a *= -1;
                         LastCreatedRow[colname] = a;
                     }
