@@ -87,8 +87,8 @@ namespace DatabaseEditor
             }
             //Parsing
             XmlNode databaseXML = XMLnode.Item(0);
-            int NumOriginalTables = int.Parse(databaseXML.Attributes[Const.db_NumOTables].InnerXml.ToString());
-            int NumTables = int.Parse(databaseXML.Attributes[Const.db_NumTables].InnerXml.ToString());
+            int NumOriginalTables = int.Parse(databaseXML.Attributes[Const.db_NumOTables].InnerXml);
+            int NumTables = int.Parse(databaseXML.Attributes[Const.db_NumTables].InnerXml);
             CyanideDatabase CurrentDatabase = new CyanideDatabase(NumOriginalTables, NumTables);
             // The array is sized from the NumTables attribute but filled once per child element,
             // so the two counts must agree.
@@ -189,12 +189,11 @@ namespace DatabaseEditor
             XmlNode DatabaseXML = XMLdoc.FirstChild;
             WaitBar.Minimum = 0;
             WaitBar.Maximum = toImport.ChildNodes.Count;
-            int i = 0;
             for (int tableNum = 0; tableNum < toImport.ChildNodes.Count; tableNum++)
             {
                 //Création du noeud table
                 XmlNode importedNode = XMLdoc.ImportNode(toImport.ChildNodes.Item(tableNum), false);
-                WaitBar.Value = i;
+                WaitBar.Value = tableNum;
                 //Création des attributs name, ID, NumOCols, NumCols, NumRows
                 string tableName = importedNode.Attributes[Const.table_name].Value;
                 if (Const.exportTable(tableName))
@@ -213,10 +212,9 @@ namespace DatabaseEditor
                     XmlAttribute attribute_NumCols = XMLdoc.CreateAttribute(Const.table_NumCols);
                     attribute_NumCols.Value = tableDB.GetNumCols().ToString();
                     tableXML.SetAttributeNode(attribute_NumCols);
-                    CyanideTable tableModified = DB.SelectTable(attribute_name.Value);
                     // NumRows is taken from the current row count, so added or removed rows are
                     // reflected in the saved file.
-                    int numRows = tableModified.Table.Rows.Count;
+                    int numRows = tableDB.Table.Rows.Count;
                     XmlAttribute attribute_NumRows = XMLdoc.CreateAttribute(Const.table_NumRows);
                     attribute_NumRows.Value = numRows.ToString();
                     tableXML.SetAttributeNode(attribute_NumRows);
@@ -301,7 +299,6 @@ namespace DatabaseEditor
                         currentElement.AppendChild(cloned);
                     }
                 }
-                i++;
                 
             }
             //On enregistre le document dans un XML

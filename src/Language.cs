@@ -28,8 +28,7 @@ namespace DatabaseEditor
             XMLnodes.Item(0).Attributes.GetNamedItem(Const.lang).Value = lang;
 
             // Saves the file.
-            String save = Path.str_LANG_FILE;
-            XMLdoc.Save(save);
+            XMLdoc.Save(path);
         }
 
         public static void MsgBox(string Key, params object[] args)

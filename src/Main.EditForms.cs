@@ -53,24 +53,24 @@ namespace DatabaseEditor
                 RiderEdit_Country.Text = m_DatabaseClient.GetValueFromKey("STA_region", "CONSTANT", Const.defaultRider_region).ToString();
                 RiderEdit_CountryId.Text = Const.defaultRider_region.ToString();
                 RiderEdit_BirthDay.Value = defDate;
-                RiderEdit_Potentiel.Value = (decimal)Const.defaultRider_potentiel;
+                RiderEdit_Potentiel.Value = Const.defaultRider_potentiel;
 
-                RiderEdit_PLA.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_MON.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_DES.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_VAL.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_CLM.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_PAV.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_RES.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_REC.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_END.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_SPR.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_ACC.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_BAR.Value = (decimal)Const.defaultRider_carac;
-                RiderEdit_PRL.Value = (decimal)Const.defaultRider_carac;
+                RiderEdit_PLA.Value = Const.defaultRider_carac;
+                RiderEdit_MON.Value = Const.defaultRider_carac;
+                RiderEdit_DES.Value = Const.defaultRider_carac;
+                RiderEdit_VAL.Value = Const.defaultRider_carac;
+                RiderEdit_CLM.Value = Const.defaultRider_carac;
+                RiderEdit_PAV.Value = Const.defaultRider_carac;
+                RiderEdit_RES.Value = Const.defaultRider_carac;
+                RiderEdit_REC.Value = Const.defaultRider_carac;
+                RiderEdit_END.Value = Const.defaultRider_carac;
+                RiderEdit_SPR.Value = Const.defaultRider_carac;
+                RiderEdit_ACC.Value = Const.defaultRider_carac;
+                RiderEdit_BAR.Value = Const.defaultRider_carac;
+                RiderEdit_PRL.Value = Const.defaultRider_carac;
 
-                RiderEdit_taille.Value = (decimal)Const.defaultRider_size;
-                RiderEdit_AgeDecline.Value = (decimal)Const.defaultRider_Declineage;
+                RiderEdit_taille.Value = Const.defaultRider_size;
+                RiderEdit_AgeDecline.Value = Const.defaultRider_Declineage;
 
                 RiderEdit_WillRetire.Checked = false;
                 RiderEdit_TGAphoto.Text = "";
@@ -125,21 +125,21 @@ namespace DatabaseEditor
                 RiderEdit_CountryId.Text = CountryId.ToString();
 
                 RiderEdit_BirthDay.Value = birthday;
-                RiderEdit_Potentiel.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "value_i_potentiel", IDRider);
+                RiderEdit_Potentiel.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "value_i_potentiel", IDRider);
 
-                RiderEdit_PLA.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_plain", IDRider);
-                RiderEdit_MON.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_mountain", IDRider);
-                RiderEdit_DES.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_downhilling", IDRider);
-                RiderEdit_VAL.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_hill", IDRider);
-                RiderEdit_CLM.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_timetrial", IDRider);
-                RiderEdit_PAV.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_cobble", IDRider);
-                RiderEdit_RES.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_resistance", IDRider);
-                RiderEdit_REC.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_recuperation", IDRider);
-                RiderEdit_END.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_endurance", IDRider);
-                RiderEdit_SPR.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_sprint", IDRider);
-                RiderEdit_ACC.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_acceleration", IDRider);
-                RiderEdit_BAR.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_baroudeur", IDRider);
-                RiderEdit_PRL.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_prologue", IDRider);
+                RiderEdit_PLA.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_plain", IDRider);
+                RiderEdit_MON.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_mountain", IDRider);
+                RiderEdit_DES.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_downhilling", IDRider);
+                RiderEdit_VAL.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_hill", IDRider);
+                RiderEdit_CLM.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_timetrial", IDRider);
+                RiderEdit_PAV.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_cobble", IDRider);
+                RiderEdit_RES.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_resistance", IDRider);
+                RiderEdit_REC.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_recuperation", IDRider);
+                RiderEdit_END.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_endurance", IDRider);
+                RiderEdit_SPR.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_sprint", IDRider);
+                RiderEdit_ACC.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_acceleration", IDRider);
+                RiderEdit_BAR.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_baroudeur", IDRider);
+                RiderEdit_PRL.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "charac_i_prologue", IDRider);
 
 
 
@@ -152,17 +152,17 @@ namespace DatabaseEditor
                 if (ValTemp > 0)
                 {
                     RiderEdit_LabelTaille.Checked = true;
-                    RiderEdit_taille.Value = (decimal)ValTemp;
+                    RiderEdit_taille.Value = ValTemp;
                 }
 
                 ValTemp = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "gene_i_weight", IDRider);
                 if (ValTemp > 0)
                 {
                     RiderEdit_LabelPoids.Checked = true;
-                    RiderEdit_poids.Value = (decimal)ValTemp;
+                    RiderEdit_poids.Value = ValTemp;
                 }
 
-                RiderEdit_AgeDecline.Value = (decimal)(short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "gene_i_age_decline", IDRider);
+                RiderEdit_AgeDecline.Value = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "gene_i_age_decline", IDRider);
                 RiderEdit_WillRetire.Checked = (short)m_DatabaseClient.GetValueFromKey("DYN_cyclist", "gene_b_will_retire", IDRider) > 0;
                 RiderEdit_TGAphoto.Text = m_DatabaseClient.GetValueFromKey("DYN_cyclist", "gene_sz_tga_photo", IDRider).ToString();
 
@@ -189,84 +189,84 @@ namespace DatabaseEditor
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitPLA.Checked = true;
-                    RiderEdit_LimitPLA.Value = (decimal)ValTemp;
+                    RiderEdit_LimitPLA.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_mountain", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitMON.Checked = true;
-                    RiderEdit_LimitMON.Value = (decimal)ValTemp;
+                    RiderEdit_LimitMON.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_downhilling", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitDES.Checked = true;
-                    RiderEdit_LimitDES.Value = (decimal)ValTemp;
+                    RiderEdit_LimitDES.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_hill", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitVAL.Checked = true;
-                    RiderEdit_LimitVAL.Value = (decimal)ValTemp;
+                    RiderEdit_LimitVAL.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_timetrial", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitCLM.Checked = true;
-                    RiderEdit_LimitCLM.Value = (decimal)ValTemp;
+                    RiderEdit_LimitCLM.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_cobble", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitPAV.Checked = true;
-                    RiderEdit_LimitPAV.Value = (decimal)ValTemp;
+                    RiderEdit_LimitPAV.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_resistance", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitRES.Checked = true;
-                    RiderEdit_LimitRES.Value = (decimal)ValTemp;
+                    RiderEdit_LimitRES.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_recuperation", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitREC.Checked = true;
-                    RiderEdit_LimitREC.Value = (decimal)ValTemp;
+                    RiderEdit_LimitREC.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_endurance", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitEND.Checked = true;
-                    RiderEdit_LimitEND.Value = (decimal)ValTemp;
+                    RiderEdit_LimitEND.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_sprint", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitSPR.Checked = true;
-                    RiderEdit_LimitSPR.Value = (decimal)ValTemp;
+                    RiderEdit_LimitSPR.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_acceleration", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitACC.Checked = true;
-                    RiderEdit_LimitACC.Value = (decimal)ValTemp;
+                    RiderEdit_LimitACC.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_baroudeur", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitBAR.Checked = true;
-                    RiderEdit_LimitBAR.Value = (decimal)ValTemp;
+                    RiderEdit_LimitBAR.Value = ValTemp;
                 }
                 ValTemp = int.Parse(m_DatabaseClient.GetValueFromKey("DYN_cyclist", "limit_i_prologue", IDRider).ToString());
                 if (ValTemp >= Const.defaultRider_LimitMin)
                 {
                     RiderEdit_LabelLimitPRL.Checked = true;
-                    RiderEdit_LimitPRL.Value = (decimal)ValTemp;
+                    RiderEdit_LimitPRL.Value = ValTemp;
                 }
 
                 // The photo column stores only the file name, and the folder path is put in front
                 // of it. If the field is empty, the path points at the folder itself.
-                String str_TGA_Photo_File = Path.str_PCM_TGA_cyclist_photo + RiderEdit_TGAphoto.Text.ToString();
+                String str_TGA_Photo_File = Path.str_PCM_TGA_cyclist_photo + RiderEdit_TGAphoto.Text;
                 if (RiderEdit_Photo.Image != null) RiderEdit_Photo.Image.Dispose();
                 RiderEdit_Photo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_Photo_File);
             }
@@ -326,7 +326,7 @@ namespace DatabaseEditor
 
 
                 // Brand item 0 is the default entry. Calendar 1 defaults to item 0, while
-                // calendars 2 and 3 default to item 7, which is the index
+                // calendars 2 and 3 default to item iNumCalendars, which is the index
                 // ConvertCalendarKeyToIndex gives for a key of 0. Each combo must already hold
                 // enough items for these indexes.
                 TeamEdit_ComboFrame.Text = TeamEdit_ComboFrame.Items[0].ToString();
@@ -334,8 +334,8 @@ namespace DatabaseEditor
                 TeamEdit_ComboGear.Text = TeamEdit_ComboGear.Items[0].ToString();
 
                 TeamView_Calendar1.Text = TeamView_Calendar1.Items[0].ToString(); 
-                TeamView_Calendar2.Text = TeamView_Calendar2.Items[7].ToString(); 
-                TeamView_Calendar3.Text = TeamView_Calendar3.Items[7].ToString(); 
+                TeamView_Calendar2.Text = TeamView_Calendar2.Items[Const.iNumCalendars].ToString(); 
+                TeamView_Calendar3.Text = TeamView_Calendar3.Items[Const.iNumCalendars].ToString(); 
 
                 return;
             }
@@ -395,8 +395,7 @@ namespace DatabaseEditor
             string str_abbr = TeamEdit_jersey_abbreviation.Text;
             
             string str_TGA_JerseySmall_File = Path.str_PCM_MiniMaillot_photo + str_abbr + Const.JerseySuffix;
-            Bitmap JerseySmall = TGAReader.Get_Bitmap_From_File(str_TGA_JerseySmall_File);
-            TeamEdit_PhotoMaillot.Image = JerseySmall;
+            TeamEdit_PhotoMaillot.Image = TGAReader.Get_Bitmap_From_File(str_TGA_JerseySmall_File);
 
             string str_TGA_Logo_File = Path. str_PCM_TeamLogo_photo + str_abbr;
             TeamEdit_PhotoLogo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_Logo_File);
@@ -651,7 +650,7 @@ namespace DatabaseEditor
             TrackEdit_Acc.Text = m_DatabaseClient.GetValueFromKey("DYN_track_cyclist", "charac_i_acceleration", IDtrackRider).ToString();
             TrackEdit_TGAphoto.Text = m_DatabaseClient.GetValueFromKey("DYN_track_cyclist", "gene_sz_tga_photo", IDtrackRider).ToString();
 
-            String str_TGA_Photo_File = Path.str_PCM_TGA_cyclist_photo + TrackEdit_TGAphoto.Text.ToString();
+            String str_TGA_Photo_File = Path.str_PCM_TGA_cyclist_photo + TrackEdit_TGAphoto.Text;
             TrackEdit_photo.Image = TGAReader.Get_Bitmap_From_File(str_TGA_Photo_File);
         }
         #endregion

@@ -298,9 +298,8 @@ namespace DatabaseEditor
         {
             // Looks up the UCI class key by the displayed text. The key must convert to a string
             // that parses as an integer, or int.Parse throws.
-            int tempUciClassIndex = int.Parse(m_DatabaseClient.
-                    GetKeyFromValue("STA_UCI_class", "CONSTANT", this.RaceEditComboUCIClass.Text).ToString());
-            this.RaceEditfkIDUCIClass.Text = tempUciClassIndex.ToString();
+            int uciClassKey = m_DatabaseClient.GetKeyFromValue("STA_UCI_class", "CONSTANT", this.RaceEditComboUCIClass.Text);
+            this.RaceEditfkIDUCIClass.Text = uciClassKey.ToString();
         }
 
         void MenuBar_Language_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -508,7 +508,7 @@ namespace DatabaseEditor
             string type = GetTypeTourFromIndex(stageNumber, RaceEditComboTypeTour.SelectedIndex);
             type = m_DatabaseClient.GetKeyFromValue("STA_type_tour", "CONSTANT", type).ToString();
 
-            table.TableSetValue(type.ToString(), "fkIDtype_tour");
+            table.TableSetValue(type, "fkIDtype_tour");
 
             // Every saved race is reset to the default active flag and the default team list.
             table.TableSetValue(Const.defaultRace_isactive, "game_b_isactive");
@@ -563,7 +563,7 @@ namespace DatabaseEditor
             // Collects the keys of every rider whose fkIDteam is this team. These riders must be
             // moved before the team row is removed, so that none of them is left pointing at a
             // missing team.
-            int[] riderKeys = m_DatabaseClient.SelectTable("DYN_cyclist").GetKeyArray_FilterByColumn("fkIDteam", _id, "IDcyclist");
+            int[] riderKeys = tableRider.GetKeyArray_FilterByColumn("fkIDteam", _id, "IDcyclist");
 
             foreach (int rider in riderKeys)
             {

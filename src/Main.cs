@@ -280,7 +280,7 @@ namespace DatabaseEditor
 			// be closed cleanly from its constructor.
 			KillApplication = !Path.CheckMyDocs();
 
-			// (1) Importing databases instance
+			// Importing databases instance
 			m_ImportCDB = new IO_functions();
 
 			InitializeComponent();
@@ -380,12 +380,7 @@ namespace DatabaseEditor
 		private void Dialbox_OpenCDB_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			string lpszDB = Dialbox_OpenCDB.FileName;
-			string lpsrtDBfolderName = Path.ExtractFileNameFromPath(lpszDB, false);
-			string strDBimportExportPath = Path.str_EXPORT_DIRECTORY + lpsrtDBfolderName + "\\export.xml";
-
-			// The path built just above is replaced by the one OpenDatabaseFromCDB returns, so the
-			// later load follows that returned path.
-			strDBimportExportPath = IO_functions.OpenDatabaseFromCDB(lpszDB);
+			string strDBimportExportPath = IO_functions.OpenDatabaseFromCDB(lpszDB);
 
 			// finaly, set the openXml button as clickable
 			this.openXMLToolStripMenuItem.Enabled = true;

@@ -340,13 +340,13 @@ namespace DatabaseEditor
                 if (parts.Length == 1 && parts[0] != ""
                     || parts.Length == 2 && parts[1] == "")
                 {
-                    LastCreatedRow[colname] = double.Parse(parts[0].ToString());
+                    LastCreatedRow[colname] = double.Parse(parts[0]);
                 }
                 else if (parts.Length == 2 && parts[1] != "")
                 {
-                    if (parts[0].ToString() == "")
+                    if (parts[0] == "")
                     {
-                        LastCreatedRow[colname] = double.Parse(parts[1].ToString()) / Math.Pow(10, parts[1].Length);
+                        LastCreatedRow[colname] = double.Parse(parts[1]) / Math.Pow(10, parts[1].Length);
                     }
                     else
                     {
@@ -365,7 +365,7 @@ namespace DatabaseEditor
                         // only from the fraction.
                         if (parts[0][0] == '-')
                             fraction *= -1;
-                        a = double.Parse(parts[0].ToString()) + fraction;
+                        a = double.Parse(parts[0]) + fraction;
                         a /= Math.Pow(10, minpow);
                         if (parts[0][0] == '-' && a > 0)
                             a *= -1;
