@@ -2972,7 +2972,7 @@ namespace DatabaseEditor
             this.Name = "Main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "PCM Database Editor 2014";
-            this.Load += new System.EventHandler(this.Main_Load_1);
+            this.Load += new System.EventHandler(this.Main_Load);
             this.WaitFrame.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ChooseNation)).EndInit();
             this.Menubar.ResumeLayout(false);

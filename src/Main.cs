@@ -286,7 +286,7 @@ namespace DatabaseEditor
 			InitializeComponent();
 		}
 
-		private void Main_Load_1(object sender, EventArgs e)
+		private void Main_Load(object sender, EventArgs e)
 		{
 			// When the user profile folder is missing, the application exits before any language,
 			// combobox or GUI setup runs.

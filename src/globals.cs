@@ -358,18 +358,18 @@ namespace DatabaseEditor
                             minpow = int.Parse(parts[1][parts[1].Length - 1].ToString());
                             digits = parts[1].Substring(0, parts[1].IndexOf('e'));
                         }
-                        double a = 0;
+                        double number = 0;
                         double fraction = double.Parse(digits) / Math.Pow(10, digits.Length);
                         // With a leading '-' the fraction is negated and added: "-1.5" gives -1 +
                         // -0.5 = -1.5. For "-0.5" the integer part parses as 0, so the sign comes
                         // only from the fraction.
                         if (parts[0][0] == '-')
                             fraction *= -1;
-                        a = double.Parse(parts[0]) + fraction;
-                        a /= Math.Pow(10, minpow);
-                        if (parts[0][0] == '-' && a > 0)
-                            a *= -1;
-                        LastCreatedRow[colname] = a;
+                        number = double.Parse(parts[0]) + fraction;
+                        number /= Math.Pow(10, minpow);
+                        if (parts[0][0] == '-' && number > 0)
+                            number *= -1;
+                        LastCreatedRow[colname] = number;
                     }
                 }
                 else
